@@ -1,0 +1,1464 @@
+/*
+ * Lays out handling-editor controls (labelled numeric fields, flag boxes and a Set button) and
+ * wires the button's Click to WritingMemory.
+ */
+using Memory;
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace grand_theft_auto_five_private_project
+{
+    public partial class gtav_project : Form
+    {
+        #region LandVehicles
+
+        /// <summary>
+        /// Each decimal int array is {low, mid, high, flags}, and a flags value of -2147483648 sets
+        /// the sign bit, so {999999999, 0, 0, -2147483648} is -999999999.
+        /// </summary>
+        private void InitializeComponentPart2()
+        {
+            labelCOL_TINT_R.Location = new System.Drawing.Point(542, 23);
+            labelCOL_TINT_R.Name = "labelCOL_TINT_R";
+            labelCOL_TINT_R.Size = new System.Drawing.Size(15, 13);
+            labelCOL_TINT_R.TabIndex = 110;
+            labelCOL_TINT_R.Text = "R";
+            // 
+            // labelCOL_TINT_B
+            // 
+            labelCOL_TINT_B.AutoSize = true;
+            labelCOL_TINT_B.Location = new System.Drawing.Point(627, 23);
+            labelCOL_TINT_B.Name = "labelCOL_TINT_B";
+            labelCOL_TINT_B.Size = new System.Drawing.Size(14, 13);
+            labelCOL_TINT_B.TabIndex = 114;
+            labelCOL_TINT_B.Text = "B";
+            // 
+            // labelFOOT
+            // 
+            labelFOOT.AutoSize = true;
+            labelFOOT.Location = new System.Drawing.Point(386, 23);
+            labelFOOT.Name = "labelFOOT";
+            labelFOOT.Size = new System.Drawing.Size(36, 13);
+            labelFOOT.TabIndex = 99;
+            labelFOOT.Text = "FOOT";
+            // 
+            // labelVFX_GROUP
+            // 
+            labelVFX_GROUP.AutoSize = true;
+            labelVFX_GROUP.Location = new System.Drawing.Point(45, 39);
+            labelVFX_GROUP.Name = "labelVFX_GROUP";
+            labelVFX_GROUP.Size = new System.Drawing.Size(72, 13);
+            labelVFX_GROUP.TabIndex = 96;
+            labelVFX_GROUP.Text = "VFX_GROUP";
+            // 
+            // COL_TINT_G
+            // 
+            COL_TINT_G.Hexadecimal = true;
+            COL_TINT_G.Location = new System.Drawing.Point(582, 38);
+            COL_TINT_G.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+            COL_TINT_G.Name = "COL_TINT_G";
+            COL_TINT_G.Size = new System.Drawing.Size(37, 20);
+            COL_TINT_G.TabIndex = 111;
+            // 
+            // COL_TINT_B
+            // 
+            COL_TINT_B.Hexadecimal = true;
+            COL_TINT_B.Location = new System.Drawing.Point(624, 38);
+            COL_TINT_B.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+            COL_TINT_B.Name = "COL_TINT_B";
+            COL_TINT_B.Size = new System.Drawing.Size(37, 20);
+            COL_TINT_B.TabIndex = 113;
+            // 
+            // labelDURATION
+            // 
+            labelDURATION.AutoSize = true;
+            labelDURATION.Location = new System.Drawing.Point(291, 42);
+            labelDURATION.Name = "labelDURATION";
+            labelDURATION.Size = new System.Drawing.Size(64, 13);
+            labelDURATION.TabIndex = 98;
+            labelDURATION.Text = "DURATION";
+            // 
+            // DURATION_WHEEL
+            // 
+            DURATION_WHEEL.DecimalPlaces = 2;
+            DURATION_WHEEL.Location = new System.Drawing.Point(448, 38);
+            DURATION_WHEEL.Maximum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            0});
+            DURATION_WHEEL.Minimum = new decimal(new int[] {
+            500,
+            0,
+            0,
+            -2147483648});
+            DURATION_WHEEL.Name = "DURATION_WHEEL";
+            DURATION_WHEEL.Size = new System.Drawing.Size(85, 20);
+            DURATION_WHEEL.TabIndex = 97;
+            // 
+            // labelCOL_TINT_G
+            // 
+            labelCOL_TINT_G.AutoSize = true;
+            labelCOL_TINT_G.Location = new System.Drawing.Point(585, 23);
+            labelCOL_TINT_G.Name = "labelCOL_TINT_G";
+            labelCOL_TINT_G.Size = new System.Drawing.Size(15, 13);
+            labelCOL_TINT_G.TabIndex = 112;
+            labelCOL_TINT_G.Text = "G";
+            // 
+            // COL_TINTRGB
+            // 
+            COL_TINTRGB.FullOpen = true;
+            // 
+            // HandlingEditor
+            // 
+            HandlingEditor.BackColor = System.Drawing.Color.LightSkyBlue;
+            HandlingEditor.Controls.Add(LandVehicles);
+            HandlingEditor.Location = new System.Drawing.Point(4, 25);
+            HandlingEditor.Name = "HandlingEditor";
+            HandlingEditor.Padding = new System.Windows.Forms.Padding(3);
+            HandlingEditor.Size = new System.Drawing.Size(857, 799);
+            HandlingEditor.TabIndex = 1;
+            HandlingEditor.Text = "handling.meta";
+            // 
+            // LandVehicles
+            // 
+            LandVehicles.Appearance = System.Windows.Forms.TabAppearance.Buttons;
+            LandVehicles.Controls.Add(vehicles);
+            LandVehicles.Controls.Add(VehicleWeapon);
+            LandVehicles.Dock = System.Windows.Forms.DockStyle.Top;
+            LandVehicles.Location = new System.Drawing.Point(3, 3);
+            LandVehicles.Name = "LandVehicles";
+            LandVehicles.SelectedIndex = 0;
+            LandVehicles.Size = new System.Drawing.Size(851, 790);
+            LandVehicles.TabIndex = 3;
+            // 
+            // vehicles
+            // 
+            vehicles.Controls.Add(panelBottom);
+            vehicles.Controls.Add(panel11);
+            vehicles.Controls.Add(panel9);
+            vehicles.Controls.Add(panel1);
+            vehicles.Location = new System.Drawing.Point(4, 25);
+            vehicles.Name = "vehicles";
+            vehicles.Padding = new System.Windows.Forms.Padding(3);
+            vehicles.Size = new System.Drawing.Size(843, 761);
+            vehicles.TabIndex = 0;
+            vehicles.Text = "vehicles";
+            vehicles.UseVisualStyleBackColor = true;
+            // 
+            // panelBottom
+            // 
+            panelBottom.BackColor = System.Drawing.Color.AntiqueWhite;
+            panelBottom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            panelBottom.Controls.Add(label1);
+            panelBottom.Controls.Add(fourthreetwoone);
+            panelBottom.Controls.Add(nInitialDriveGears);
+            panelBottom.Controls.Add(fSteeringLock);
+            panelBottom.Controls.Add(SetHandling);
+            panelBottom.Controls.Add(labelnInitialDriveGears);
+            panelBottom.Controls.Add(strDamageFlags34);
+            panelBottom.Controls.Add(labelfSteeringLock);
+            panelBottom.Controls.Add(strDamageFlags12);
+            panelBottom.Controls.Add(labelstrDamageFlags);
+            panelBottom.Controls.Add(strModelFlag12);
+            panelBottom.Controls.Add(strHandlingFlag34);
+            panelBottom.Controls.Add(strHandlingFlag12);
+            panelBottom.Controls.Add(strModelFlag34);
+            panelBottom.Controls.Add(labelstrHandlingFlags);
+            panelBottom.Controls.Add(labelstrModelFlags);
+            panelBottom.Location = new System.Drawing.Point(2, 581);
+            panelBottom.Name = "panelBottom";
+            panelBottom.Size = new System.Drawing.Size(414, 177);
+            panelBottom.TabIndex = 1;
+            // 
+            // label1
+            // 
+            label1.AutoSize = true;
+            label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            label1.Location = new System.Drawing.Point(130, 63);
+            label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(31, 13);
+            label1.TabIndex = 220;
+            label1.Text = "8765";
+            // 
+            // fourthreetwoone
+            // 
+            fourthreetwoone.AutoSize = true;
+            fourthreetwoone.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fourthreetwoone.Location = new System.Drawing.Point(191, 63);
+            fourthreetwoone.Name = "fourthreetwoone";
+            fourthreetwoone.Size = new System.Drawing.Size(31, 13);
+            fourthreetwoone.TabIndex = 219;
+            fourthreetwoone.Text = "4321";
+            // 
+            // nInitialDriveGears
+            // 
+            nInitialDriveGears.Location = new System.Drawing.Point(373, 4);
+            nInitialDriveGears.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            0});
+            nInitialDriveGears.Name = "nInitialDriveGears";
+            nInitialDriveGears.Size = new System.Drawing.Size(34, 20);
+            nInitialDriveGears.TabIndex = 207;
+            // 
+            // fSteeringLock
+            // 
+            fSteeringLock.DecimalPlaces = 6;
+            fSteeringLock.Location = new System.Drawing.Point(129, 4);
+            fSteeringLock.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSteeringLock.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSteeringLock.Name = "fSteeringLock";
+            fSteeringLock.Size = new System.Drawing.Size(120, 20);
+            fSteeringLock.TabIndex = 206;
+            // 
+            // SetHandling
+            // 
+            SetHandling.BackColor = System.Drawing.Color.LightSkyBlue;
+            SetHandling.Enabled = false;
+            SetHandling.Location = new System.Drawing.Point(308, 119);
+            SetHandling.Name = "SetHandling";
+            SetHandling.Size = new System.Drawing.Size(86, 22);
+            SetHandling.TabIndex = 153;
+            SetHandling.Text = "Set";
+            SetHandling.UseVisualStyleBackColor = false;
+            SetHandling.Click += new System.EventHandler(WritingMemory);
+            // 
+            // labelnInitialDriveGears
+            // 
+            labelnInitialDriveGears.AutoSize = true;
+            labelnInitialDriveGears.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelnInitialDriveGears.Location = new System.Drawing.Point(261, 6);
+            labelnInitialDriveGears.Name = "labelnInitialDriveGears";
+            labelnInitialDriveGears.Size = new System.Drawing.Size(110, 15);
+            labelnInitialDriveGears.TabIndex = 118;
+            labelnInitialDriveGears.Text = "nInitial Drive Gears";
+            // 
+            // strDamageFlags34
+            // 
+            strDamageFlags34.Location = new System.Drawing.Point(188, 122);
+            strDamageFlags34.Maximum = new decimal(new int[] {
+            8888,
+            0,
+            0,
+            0});
+            strDamageFlags34.Name = "strDamageFlags34";
+            strDamageFlags34.Size = new System.Drawing.Size(59, 20);
+            strDamageFlags34.TabIndex = 139;
+            // 
+            // labelfSteeringLock
+            // 
+            labelfSteeringLock.AutoSize = true;
+            labelfSteeringLock.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfSteeringLock.Location = new System.Drawing.Point(42, 6);
+            labelfSteeringLock.Name = "labelfSteeringLock";
+            labelfSteeringLock.Size = new System.Drawing.Size(85, 15);
+            labelfSteeringLock.TabIndex = 147;
+            labelfSteeringLock.Text = "fSteering Lock";
+            // 
+            // strDamageFlags12
+            // 
+            strDamageFlags12.Location = new System.Drawing.Point(127, 122);
+            strDamageFlags12.Maximum = new decimal(new int[] {
+            8888,
+            0,
+            0,
+            0});
+            strDamageFlags12.Name = "strDamageFlags12";
+            strDamageFlags12.Size = new System.Drawing.Size(59, 20);
+            strDamageFlags12.TabIndex = 140;
+            // 
+            // labelstrDamageFlags
+            // 
+            labelstrDamageFlags.AutoSize = true;
+            labelstrDamageFlags.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelstrDamageFlags.Location = new System.Drawing.Point(25, 124);
+            labelstrDamageFlags.Name = "labelstrDamageFlags";
+            labelstrDamageFlags.Size = new System.Drawing.Size(101, 15);
+            labelstrDamageFlags.TabIndex = 130;
+            labelstrDamageFlags.Text = "strDamage Flags";
+            // 
+            // strModelFlag12
+            // 
+            strModelFlag12.Location = new System.Drawing.Point(127, 76);
+            strModelFlag12.Maximum = new decimal(new int[] {
+            8888,
+            0,
+            0,
+            0});
+            strModelFlag12.Name = "strModelFlag12";
+            strModelFlag12.Size = new System.Drawing.Size(59, 20);
+            strModelFlag12.TabIndex = 136;
+            // 
+            // strHandlingFlag34
+            // 
+            strHandlingFlag34.Location = new System.Drawing.Point(188, 99);
+            strHandlingFlag34.Maximum = new decimal(new int[] {
+            8888,
+            0,
+            0,
+            0});
+            strHandlingFlag34.Name = "strHandlingFlag34";
+            strHandlingFlag34.Size = new System.Drawing.Size(59, 20);
+            strHandlingFlag34.TabIndex = 137;
+            // 
+            // strHandlingFlag12
+            // 
+            strHandlingFlag12.Location = new System.Drawing.Point(127, 99);
+            strHandlingFlag12.Maximum = new decimal(new int[] {
+            8888,
+            0,
+            0,
+            0});
+            strHandlingFlag12.Name = "strHandlingFlag12";
+            strHandlingFlag12.Size = new System.Drawing.Size(59, 20);
+            strHandlingFlag12.TabIndex = 138;
+            // 
+            // strModelFlag34
+            // 
+            strModelFlag34.Location = new System.Drawing.Point(188, 76);
+            strModelFlag34.Maximum = new decimal(new int[] {
+            8888,
+            0,
+            0,
+            0});
+            strModelFlag34.Name = "strModelFlag34";
+            strModelFlag34.Size = new System.Drawing.Size(59, 20);
+            strModelFlag34.TabIndex = 135;
+            // 
+            // labelstrHandlingFlags
+            // 
+            labelstrHandlingFlags.AutoSize = true;
+            labelstrHandlingFlags.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelstrHandlingFlags.Location = new System.Drawing.Point(22, 101);
+            labelstrHandlingFlags.Name = "labelstrHandlingFlags";
+            labelstrHandlingFlags.Size = new System.Drawing.Size(103, 15);
+            labelstrHandlingFlags.TabIndex = 126;
+            labelstrHandlingFlags.Text = "strHandling Flags";
+            // 
+            // labelstrModelFlags
+            // 
+            labelstrModelFlags.AutoSize = true;
+            labelstrModelFlags.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelstrModelFlags.Location = new System.Drawing.Point(37, 78);
+            labelstrModelFlags.Name = "labelstrModelFlags";
+            labelstrModelFlags.Size = new System.Drawing.Size(88, 15);
+            labelstrModelFlags.TabIndex = 128;
+            labelstrModelFlags.Text = "strModel Flags";
+            // 
+            // panel11
+            // 
+            panel11.BackColor = System.Drawing.Color.AntiqueWhite;
+            panel11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            panel11.Controls.Add(labelSubHandlingData19);
+            panel11.Controls.Add(SubHandlingData20);
+            panel11.Controls.Add(labelSubHandlingData20);
+            panel11.Controls.Add(SubHandlingData19);
+            panel11.Controls.Add(SubHandlingData18);
+            panel11.Controls.Add(labelSubHandlingData18);
+            panel11.Controls.Add(SubHandlingData17);
+            panel11.Controls.Add(labelSubHandlingData17);
+            panel11.Controls.Add(SubHandlingData16);
+            panel11.Controls.Add(labelSubHandlingData16);
+            panel11.Controls.Add(SubHandlingData15);
+            panel11.Controls.Add(labelSubHandlingData15);
+            panel11.Controls.Add(SubHandlingData14);
+            panel11.Controls.Add(labelSubHandlingData14);
+            panel11.Controls.Add(SubHandlingData13);
+            panel11.Controls.Add(labelSubHandlingData13);
+            panel11.Controls.Add(SubHandlingData12);
+            panel11.Controls.Add(labelSubHandlingData12);
+            panel11.Controls.Add(SubHandlingData11);
+            panel11.Controls.Add(labelSubHandlingData11);
+            panel11.Controls.Add(SubHandlingData10);
+            panel11.Controls.Add(labelSubHandlingData10);
+            panel11.Controls.Add(SubHandlingData9);
+            panel11.Controls.Add(labelSubHandlingData9);
+            panel11.Controls.Add(SubHandlingData8);
+            panel11.Controls.Add(labelSubHandlingData8);
+            panel11.Controls.Add(SubHandlingData7);
+            panel11.Controls.Add(labelSubHandlingData7);
+            panel11.Controls.Add(SubHandlingData6);
+            panel11.Controls.Add(labelSubHandlingData6);
+            panel11.Controls.Add(SubHandlingData5);
+            panel11.Controls.Add(labelSubHandlingData5);
+            panel11.Controls.Add(SubHandlingData4);
+            panel11.Controls.Add(labelSubHandlingData4);
+            panel11.Controls.Add(SubHandlingData3);
+            panel11.Controls.Add(labelSubHandlingData3);
+            panel11.Controls.Add(SubHandlingData2);
+            panel11.Controls.Add(labelSubHandlingData2);
+            panel11.Controls.Add(SubHandlingData1);
+            panel11.Controls.Add(labelSubHandlingData1);
+            panel11.Controls.Add(fTractionLossMult);
+            panel11.Controls.Add(labelfInitialDriveForce);
+            panel11.Controls.Add(CreepForce);
+            panel11.Controls.Add(BrakeV2);
+            panel11.Controls.Add(labelCreepMode);
+            panel11.Controls.Add(fTractionCurveLateral);
+            panel11.Controls.Add(fClutchRateDownShift);
+            panel11.Controls.Add(fClutchRateUpShift);
+            panel11.Controls.Add(labelfSuspensionBiasFront);
+            panel11.Controls.Add(labelBrakeV2);
+            panel11.Controls.Add(labelfSuspensionRaise);
+            panel11.Controls.Add(fTractionCurveMin);
+            panel11.Controls.Add(WheelSpin);
+            panel11.Controls.Add(labelWheelSpin);
+            panel11.Controls.Add(RPM);
+            panel11.Controls.Add(labelRPM);
+            panel11.Controls.Add(fDriveInertia);
+            panel11.Controls.Add(fTractionSpringDeltaMax);
+            panel11.Controls.Add(labelfSuspensionLowerLimit);
+            panel11.Controls.Add(label3);
+            panel11.Controls.Add(labelfDriveInertia);
+            panel11.Controls.Add(fBrakeForce);
+            panel11.Controls.Add(TopSpeed);
+            panel11.Controls.Add(labelfDriveBiasFront);
+            panel11.Controls.Add(fInitialDriveForce);
+            panel11.Controls.Add(labelfCamberStiffnesss);
+            panel11.Controls.Add(labelfSuspensionUpperLimit);
+            panel11.Controls.Add(fRollCentreHeightFront);
+            panel11.Controls.Add(labelfClutchRateUpShift);
+            panel11.Controls.Add(labelfPetrolTankVolume);
+            panel11.Controls.Add(fBrakeBiasFront);
+            panel11.Controls.Add(labelfLowSpeedTractionLossMult);
+            panel11.Controls.Add(fLowSpeedTractionLossMult);
+            panel11.Controls.Add(labelfAntiRollBarBiasFront);
+            panel11.Controls.Add(labelfSuspensionCompDamp);
+            panel11.Controls.Add(fRollCentreHeightRear);
+            panel11.Controls.Add(labelfAntiRollBarForce);
+            panel11.Controls.Add(labelfTractionSpringDeltaMax);
+            panel11.Controls.Add(fTractionCurveMax);
+            panel11.Controls.Add(labelfTractionCurveMin);
+            panel11.Controls.Add(labelfTractionLossMult);
+            panel11.Controls.Add(labelfTractionCurveMax);
+            panel11.Controls.Add(fHandBrakeForce);
+            panel11.Controls.Add(fSuspensionForce);
+            panel11.Controls.Add(labelfClutchRateDownShift);
+            panel11.Controls.Add(labelfTractionCurveLateral);
+            panel11.Controls.Add(labelfSuspensionForce);
+            panel11.Controls.Add(fSuspensionBiasFront);
+            panel11.Controls.Add(fCamberStiffnesss);
+            panel11.Controls.Add(labelfTractionBiasFront);
+            panel11.Controls.Add(fSuspensionCompDamp);
+            panel11.Controls.Add(fSuspensionRaise);
+            panel11.Controls.Add(labelfOilVolume);
+            panel11.Controls.Add(fAntiRollBarBiasFront);
+            panel11.Controls.Add(fSuspensionLowerLimit);
+            panel11.Controls.Add(labelfRollCentreHeightRear);
+            panel11.Controls.Add(labelfHandBrakeForce);
+            panel11.Controls.Add(labelfSuspensionReboundDamp);
+            panel11.Controls.Add(fPetrolTankVolume);
+            panel11.Controls.Add(labelfBrakeForce);
+            panel11.Controls.Add(labelfRollCentreHeightFront);
+            panel11.Controls.Add(fSuspensionReboundDamp);
+            panel11.Controls.Add(fSuspensionUpperLimit);
+            panel11.Controls.Add(fAntiRollBarForce);
+            panel11.Controls.Add(labelfBrakeBiasFront);
+            panel11.Controls.Add(fOilVolume);
+            panel11.Controls.Add(fDriveBiasFront);
+            panel11.Controls.Add(fTractionBiasFront);
+            panel11.Dock = System.Windows.Forms.DockStyle.Top;
+            panel11.Location = new System.Drawing.Point(3, 108);
+            panel11.Name = "panel11";
+            panel11.Size = new System.Drawing.Size(837, 473);
+            panel11.TabIndex = 1;
+            // 
+            // labelSubHandlingData19
+            // 
+            labelSubHandlingData19.AutoSize = true;
+            labelSubHandlingData19.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData19.Location = new System.Drawing.Point(303, 448);
+            labelSubHandlingData19.Name = "labelSubHandlingData19";
+            labelSubHandlingData19.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData19.TabIndex = 254;
+            labelSubHandlingData19.Text = "subHandlingData";
+            // 
+            // SubHandlingData20
+            // 
+            SubHandlingData20.DecimalPlaces = 6;
+            SubHandlingData20.Location = new System.Drawing.Point(694, 446);
+            SubHandlingData20.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData20.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData20.Name = "SubHandlingData20";
+            SubHandlingData20.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData20.TabIndex = 253;
+            // 
+            // labelSubHandlingData20
+            // 
+            labelSubHandlingData20.AutoSize = true;
+            labelSubHandlingData20.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData20.Location = new System.Drawing.Point(589, 448);
+            labelSubHandlingData20.Name = "labelSubHandlingData20";
+            labelSubHandlingData20.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData20.TabIndex = 252;
+            labelSubHandlingData20.Text = "subHandlingData";
+            // 
+            // SubHandlingData19
+            // 
+            SubHandlingData19.DecimalPlaces = 6;
+            SubHandlingData19.Location = new System.Drawing.Point(408, 446);
+            SubHandlingData19.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData19.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData19.Name = "SubHandlingData19";
+            SubHandlingData19.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData19.TabIndex = 251;
+            // 
+            // SubHandlingData18
+            // 
+            SubHandlingData18.DecimalPlaces = 6;
+            SubHandlingData18.Location = new System.Drawing.Point(144, 446);
+            SubHandlingData18.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData18.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData18.Name = "SubHandlingData18";
+            SubHandlingData18.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData18.TabIndex = 249;
+            // 
+            // labelSubHandlingData18
+            // 
+            labelSubHandlingData18.AutoSize = true;
+            labelSubHandlingData18.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData18.Location = new System.Drawing.Point(39, 448);
+            labelSubHandlingData18.Name = "labelSubHandlingData18";
+            labelSubHandlingData18.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData18.TabIndex = 248;
+            labelSubHandlingData18.Text = "subHandlingData";
+            // 
+            // SubHandlingData17
+            // 
+            SubHandlingData17.DecimalPlaces = 6;
+            SubHandlingData17.Location = new System.Drawing.Point(694, 420);
+            SubHandlingData17.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData17.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData17.Name = "SubHandlingData17";
+            SubHandlingData17.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData17.TabIndex = 247;
+            // 
+            // labelSubHandlingData17
+            // 
+            labelSubHandlingData17.AutoSize = true;
+            labelSubHandlingData17.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData17.Location = new System.Drawing.Point(589, 422);
+            labelSubHandlingData17.Name = "labelSubHandlingData17";
+            labelSubHandlingData17.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData17.TabIndex = 246;
+            labelSubHandlingData17.Text = "subHandlingData";
+            // 
+            // SubHandlingData16
+            // 
+            SubHandlingData16.DecimalPlaces = 6;
+            SubHandlingData16.Location = new System.Drawing.Point(408, 420);
+            SubHandlingData16.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData16.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData16.Name = "SubHandlingData16";
+            SubHandlingData16.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData16.TabIndex = 245;
+            // 
+            // labelSubHandlingData16
+            // 
+            labelSubHandlingData16.AutoSize = true;
+            labelSubHandlingData16.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData16.Location = new System.Drawing.Point(303, 422);
+            labelSubHandlingData16.Name = "labelSubHandlingData16";
+            labelSubHandlingData16.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData16.TabIndex = 244;
+            labelSubHandlingData16.Text = "subHandlingData";
+            // 
+            // SubHandlingData15
+            // 
+            SubHandlingData15.DecimalPlaces = 6;
+            SubHandlingData15.Location = new System.Drawing.Point(144, 420);
+            SubHandlingData15.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData15.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData15.Name = "SubHandlingData15";
+            SubHandlingData15.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData15.TabIndex = 243;
+            // 
+            // labelSubHandlingData15
+            // 
+            labelSubHandlingData15.AutoSize = true;
+            labelSubHandlingData15.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData15.Location = new System.Drawing.Point(39, 422);
+            labelSubHandlingData15.Name = "labelSubHandlingData15";
+            labelSubHandlingData15.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData15.TabIndex = 242;
+            labelSubHandlingData15.Text = "subHandlingData";
+            // 
+            // SubHandlingData14
+            // 
+            SubHandlingData14.DecimalPlaces = 6;
+            SubHandlingData14.Location = new System.Drawing.Point(694, 394);
+            SubHandlingData14.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData14.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData14.Name = "SubHandlingData14";
+            SubHandlingData14.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData14.TabIndex = 241;
+            // 
+            // labelSubHandlingData14
+            // 
+            labelSubHandlingData14.AutoSize = true;
+            labelSubHandlingData14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData14.Location = new System.Drawing.Point(589, 396);
+            labelSubHandlingData14.Name = "labelSubHandlingData14";
+            labelSubHandlingData14.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData14.TabIndex = 240;
+            labelSubHandlingData14.Text = "subHandlingData";
+            // 
+            // SubHandlingData13
+            // 
+            SubHandlingData13.DecimalPlaces = 6;
+            SubHandlingData13.Location = new System.Drawing.Point(408, 394);
+            SubHandlingData13.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData13.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData13.Name = "SubHandlingData13";
+            SubHandlingData13.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData13.TabIndex = 239;
+            // 
+            // labelSubHandlingData13
+            // 
+            labelSubHandlingData13.AutoSize = true;
+            labelSubHandlingData13.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData13.Location = new System.Drawing.Point(303, 396);
+            labelSubHandlingData13.Name = "labelSubHandlingData13";
+            labelSubHandlingData13.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData13.TabIndex = 238;
+            labelSubHandlingData13.Text = "subHandlingData";
+            // 
+            // SubHandlingData12
+            // 
+            SubHandlingData12.DecimalPlaces = 6;
+            SubHandlingData12.Location = new System.Drawing.Point(144, 394);
+            SubHandlingData12.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData12.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData12.Name = "SubHandlingData12";
+            SubHandlingData12.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData12.TabIndex = 237;
+            // 
+            // labelSubHandlingData12
+            // 
+            labelSubHandlingData12.AutoSize = true;
+            labelSubHandlingData12.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData12.Location = new System.Drawing.Point(39, 396);
+            labelSubHandlingData12.Name = "labelSubHandlingData12";
+            labelSubHandlingData12.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData12.TabIndex = 236;
+            labelSubHandlingData12.Text = "subHandlingData";
+            // 
+            // SubHandlingData11
+            // 
+            SubHandlingData11.DecimalPlaces = 6;
+            SubHandlingData11.Location = new System.Drawing.Point(694, 368);
+            SubHandlingData11.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData11.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData11.Name = "SubHandlingData11";
+            SubHandlingData11.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData11.TabIndex = 235;
+            // 
+            // labelSubHandlingData11
+            // 
+            labelSubHandlingData11.AutoSize = true;
+            labelSubHandlingData11.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData11.Location = new System.Drawing.Point(589, 370);
+            labelSubHandlingData11.Name = "labelSubHandlingData11";
+            labelSubHandlingData11.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData11.TabIndex = 234;
+            labelSubHandlingData11.Text = "subHandlingData";
+            // 
+            // SubHandlingData10
+            // 
+            SubHandlingData10.DecimalPlaces = 6;
+            SubHandlingData10.Location = new System.Drawing.Point(408, 368);
+            SubHandlingData10.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData10.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData10.Name = "SubHandlingData10";
+            SubHandlingData10.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData10.TabIndex = 233;
+            // 
+            // labelSubHandlingData10
+            // 
+            labelSubHandlingData10.AutoSize = true;
+            labelSubHandlingData10.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData10.Location = new System.Drawing.Point(303, 370);
+            labelSubHandlingData10.Name = "labelSubHandlingData10";
+            labelSubHandlingData10.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData10.TabIndex = 232;
+            labelSubHandlingData10.Text = "subHandlingData";
+            // 
+            // SubHandlingData9
+            // 
+            SubHandlingData9.DecimalPlaces = 6;
+            SubHandlingData9.Location = new System.Drawing.Point(144, 368);
+            SubHandlingData9.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData9.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData9.Name = "SubHandlingData9";
+            SubHandlingData9.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData9.TabIndex = 231;
+            // 
+            // labelSubHandlingData9
+            // 
+            labelSubHandlingData9.AutoSize = true;
+            labelSubHandlingData9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData9.Location = new System.Drawing.Point(39, 370);
+            labelSubHandlingData9.Name = "labelSubHandlingData9";
+            labelSubHandlingData9.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData9.TabIndex = 230;
+            labelSubHandlingData9.Text = "subHandlingData";
+            // 
+            // SubHandlingData8
+            // 
+            SubHandlingData8.DecimalPlaces = 6;
+            SubHandlingData8.Location = new System.Drawing.Point(694, 342);
+            SubHandlingData8.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData8.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData8.Name = "SubHandlingData8";
+            SubHandlingData8.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData8.TabIndex = 229;
+            // 
+            // labelSubHandlingData8
+            // 
+            labelSubHandlingData8.AutoSize = true;
+            labelSubHandlingData8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData8.Location = new System.Drawing.Point(589, 344);
+            labelSubHandlingData8.Name = "labelSubHandlingData8";
+            labelSubHandlingData8.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData8.TabIndex = 228;
+            labelSubHandlingData8.Text = "subHandlingData";
+            // 
+            // SubHandlingData7
+            // 
+            SubHandlingData7.DecimalPlaces = 6;
+            SubHandlingData7.Location = new System.Drawing.Point(408, 342);
+            SubHandlingData7.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData7.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData7.Name = "SubHandlingData7";
+            SubHandlingData7.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData7.TabIndex = 227;
+            // 
+            // labelSubHandlingData7
+            // 
+            labelSubHandlingData7.AutoSize = true;
+            labelSubHandlingData7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData7.Location = new System.Drawing.Point(304, 344);
+            labelSubHandlingData7.Name = "labelSubHandlingData7";
+            labelSubHandlingData7.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData7.TabIndex = 226;
+            labelSubHandlingData7.Text = "subHandlingData";
+            // 
+            // SubHandlingData6
+            // 
+            SubHandlingData6.DecimalPlaces = 6;
+            SubHandlingData6.Location = new System.Drawing.Point(144, 342);
+            SubHandlingData6.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData6.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData6.Name = "SubHandlingData6";
+            SubHandlingData6.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData6.TabIndex = 225;
+            // 
+            // labelSubHandlingData6
+            // 
+            labelSubHandlingData6.AutoSize = true;
+            labelSubHandlingData6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData6.Location = new System.Drawing.Point(39, 344);
+            labelSubHandlingData6.Name = "labelSubHandlingData6";
+            labelSubHandlingData6.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData6.TabIndex = 224;
+            labelSubHandlingData6.Text = "subHandlingData";
+            // 
+            // SubHandlingData5
+            // 
+            SubHandlingData5.DecimalPlaces = 6;
+            SubHandlingData5.Location = new System.Drawing.Point(694, 316);
+            SubHandlingData5.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData5.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData5.Name = "SubHandlingData5";
+            SubHandlingData5.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData5.TabIndex = 223;
+            // 
+            // labelSubHandlingData5
+            // 
+            labelSubHandlingData5.AutoSize = true;
+            labelSubHandlingData5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData5.Location = new System.Drawing.Point(589, 319);
+            labelSubHandlingData5.Name = "labelSubHandlingData5";
+            labelSubHandlingData5.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData5.TabIndex = 222;
+            labelSubHandlingData5.Text = "subHandlingData";
+            // 
+            // SubHandlingData4
+            // 
+            SubHandlingData4.DecimalPlaces = 6;
+            SubHandlingData4.Location = new System.Drawing.Point(408, 316);
+            SubHandlingData4.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData4.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData4.Name = "SubHandlingData4";
+            SubHandlingData4.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData4.TabIndex = 221;
+            // 
+            // labelSubHandlingData4
+            // 
+            labelSubHandlingData4.AutoSize = true;
+            labelSubHandlingData4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData4.Location = new System.Drawing.Point(303, 319);
+            labelSubHandlingData4.Name = "labelSubHandlingData4";
+            labelSubHandlingData4.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData4.TabIndex = 220;
+            labelSubHandlingData4.Text = "subHandlingData";
+            // 
+            // SubHandlingData3
+            // 
+            SubHandlingData3.DecimalPlaces = 6;
+            SubHandlingData3.Location = new System.Drawing.Point(144, 316);
+            SubHandlingData3.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData3.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData3.Name = "SubHandlingData3";
+            SubHandlingData3.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData3.TabIndex = 219;
+            // 
+            // labelSubHandlingData3
+            // 
+            labelSubHandlingData3.AutoSize = true;
+            labelSubHandlingData3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData3.Location = new System.Drawing.Point(39, 319);
+            labelSubHandlingData3.Name = "labelSubHandlingData3";
+            labelSubHandlingData3.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData3.TabIndex = 218;
+            labelSubHandlingData3.Text = "subHandlingData";
+            // 
+            // SubHandlingData2
+            // 
+            SubHandlingData2.DecimalPlaces = 6;
+            SubHandlingData2.Location = new System.Drawing.Point(694, 290);
+            SubHandlingData2.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData2.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData2.Name = "SubHandlingData2";
+            SubHandlingData2.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData2.TabIndex = 217;
+            // 
+            // labelSubHandlingData2
+            // 
+            labelSubHandlingData2.AutoSize = true;
+            labelSubHandlingData2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData2.Location = new System.Drawing.Point(589, 292);
+            labelSubHandlingData2.Name = "labelSubHandlingData2";
+            labelSubHandlingData2.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData2.TabIndex = 216;
+            labelSubHandlingData2.Text = "subHandlingData";
+            // 
+            // SubHandlingData1
+            // 
+            SubHandlingData1.DecimalPlaces = 6;
+            SubHandlingData1.Location = new System.Drawing.Point(408, 290);
+            SubHandlingData1.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            SubHandlingData1.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            SubHandlingData1.Name = "SubHandlingData1";
+            SubHandlingData1.Size = new System.Drawing.Size(120, 20);
+            SubHandlingData1.TabIndex = 215;
+            // 
+            // labelSubHandlingData1
+            // 
+            labelSubHandlingData1.AutoSize = true;
+            labelSubHandlingData1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelSubHandlingData1.Location = new System.Drawing.Point(303, 292);
+            labelSubHandlingData1.Name = "labelSubHandlingData1";
+            labelSubHandlingData1.Size = new System.Drawing.Size(103, 15);
+            labelSubHandlingData1.TabIndex = 214;
+            labelSubHandlingData1.Text = "subHandlingData";
+            // 
+            // fTractionLossMult
+            // 
+            fTractionLossMult.DecimalPlaces = 6;
+            fTractionLossMult.Location = new System.Drawing.Point(695, 238);
+            fTractionLossMult.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fTractionLossMult.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fTractionLossMult.Name = "fTractionLossMult";
+            fTractionLossMult.Size = new System.Drawing.Size(120, 20);
+            fTractionLossMult.TabIndex = 201;
+            // 
+            // labelfInitialDriveForce
+            // 
+            labelfInitialDriveForce.AutoSize = true;
+            labelfInitialDriveForce.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfInitialDriveForce.Location = new System.Drawing.Point(38, 33);
+            labelfInitialDriveForce.Name = "labelfInitialDriveForce";
+            labelfInitialDriveForce.Size = new System.Drawing.Size(104, 15);
+            labelfInitialDriveForce.TabIndex = 116;
+            labelfInitialDriveForce.Text = "fInitial Drive Force";
+            // 
+            // CreepForce
+            // 
+            CreepForce.DecimalPlaces = 6;
+            CreepForce.Location = new System.Drawing.Point(144, 290);
+            CreepForce.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            CreepForce.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            CreepForce.Name = "CreepForce";
+            CreepForce.Size = new System.Drawing.Size(120, 20);
+            CreepForce.TabIndex = 212;
+            // 
+            // BrakeV2
+            // 
+            BrakeV2.DecimalPlaces = 6;
+            BrakeV2.Location = new System.Drawing.Point(694, 264);
+            BrakeV2.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            BrakeV2.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            BrakeV2.Name = "BrakeV2";
+            BrakeV2.Size = new System.Drawing.Size(120, 20);
+            BrakeV2.TabIndex = 213;
+            // 
+            // labelCreepMode
+            // 
+            labelCreepMode.AutoSize = true;
+            labelCreepMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelCreepMode.Location = new System.Drawing.Point(29, 292);
+            labelCreepMode.Name = "labelCreepMode";
+            labelCreepMode.Size = new System.Drawing.Size(113, 15);
+            labelCreepMode.TabIndex = 210;
+            labelCreepMode.Text = "*unlist* CreepForce";
+            // 
+            // fTractionCurveLateral
+            // 
+            fTractionCurveLateral.DecimalPlaces = 6;
+            fTractionCurveLateral.Location = new System.Drawing.Point(695, 108);
+            fTractionCurveLateral.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fTractionCurveLateral.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fTractionCurveLateral.Name = "fTractionCurveLateral";
+            fTractionCurveLateral.Size = new System.Drawing.Size(120, 20);
+            fTractionCurveLateral.TabIndex = 185;
+            // 
+            // fClutchRateDownShift
+            // 
+            fClutchRateDownShift.DecimalPlaces = 6;
+            fClutchRateDownShift.Location = new System.Drawing.Point(144, 108);
+            fClutchRateDownShift.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fClutchRateDownShift.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fClutchRateDownShift.Name = "fClutchRateDownShift";
+            fClutchRateDownShift.Size = new System.Drawing.Size(120, 20);
+            fClutchRateDownShift.TabIndex = 167;
+            // 
+            // fClutchRateUpShift
+            // 
+            fClutchRateUpShift.DecimalPlaces = 6;
+            fClutchRateUpShift.Location = new System.Drawing.Point(144, 82);
+            fClutchRateUpShift.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fClutchRateUpShift.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fClutchRateUpShift.Name = "fClutchRateUpShift";
+            fClutchRateUpShift.Size = new System.Drawing.Size(120, 20);
+            fClutchRateUpShift.TabIndex = 166;
+            // 
+            // labelfSuspensionBiasFront
+            // 
+            labelfSuspensionBiasFront.AutoSize = true;
+            labelfSuspensionBiasFront.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfSuspensionBiasFront.Location = new System.Drawing.Point(274, 162);
+            labelfSuspensionBiasFront.Name = "labelfSuspensionBiasFront";
+            labelfSuspensionBiasFront.Size = new System.Drawing.Size(133, 15);
+            labelfSuspensionBiasFront.TabIndex = 126;
+            labelfSuspensionBiasFront.Text = "fSuspension Bias Front";
+            // 
+            // labelBrakeV2
+            // 
+            labelBrakeV2.AutoSize = true;
+            labelBrakeV2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelBrakeV2.Location = new System.Drawing.Point(600, 266);
+            labelBrakeV2.Name = "labelBrakeV2";
+            labelBrakeV2.Size = new System.Drawing.Size(92, 15);
+            labelBrakeV2.TabIndex = 211;
+            labelBrakeV2.Text = "*unlist* brakev2";
+            // 
+            // labelfSuspensionRaise
+            // 
+            labelfSuspensionRaise.AutoSize = true;
+            labelfSuspensionRaise.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfSuspensionRaise.Location = new System.Drawing.Point(297, 136);
+            labelfSuspensionRaise.Name = "labelfSuspensionRaise";
+            labelfSuspensionRaise.Size = new System.Drawing.Size(110, 15);
+            labelfSuspensionRaise.TabIndex = 124;
+            labelfSuspensionRaise.Text = "fSuspension Raise";
+            // 
+            // fTractionCurveMin
+            // 
+            fTractionCurveMin.DecimalPlaces = 6;
+            fTractionCurveMin.Location = new System.Drawing.Point(694, 82);
+            fTractionCurveMin.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fTractionCurveMin.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fTractionCurveMin.Name = "fTractionCurveMin";
+            fTractionCurveMin.Size = new System.Drawing.Size(120, 20);
+            fTractionCurveMin.TabIndex = 184;
+            // 
+            // WheelSpin
+            // 
+            WheelSpin.DecimalPlaces = 6;
+            WheelSpin.Location = new System.Drawing.Point(408, 264);
+            WheelSpin.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            WheelSpin.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            WheelSpin.Name = "WheelSpin";
+            WheelSpin.Size = new System.Drawing.Size(120, 20);
+            WheelSpin.TabIndex = 209;
+            // 
+            // labelWheelSpin
+            // 
+            labelWheelSpin.AutoSize = true;
+            labelWheelSpin.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelWheelSpin.Location = new System.Drawing.Point(297, 266);
+            labelWheelSpin.Name = "labelWheelSpin";
+            labelWheelSpin.Size = new System.Drawing.Size(109, 15);
+            labelWheelSpin.TabIndex = 206;
+            labelWheelSpin.Text = "*unlist* WheelSpin";
+            // 
+            // RPM
+            // 
+            RPM.DecimalPlaces = 6;
+            RPM.Location = new System.Drawing.Point(144, 264);
+            RPM.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            RPM.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            RPM.Name = "RPM";
+            RPM.Size = new System.Drawing.Size(120, 20);
+            RPM.TabIndex = 207;
+            // 
+            // labelRPM
+            // 
+            labelRPM.AutoSize = true;
+            labelRPM.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelRPM.Location = new System.Drawing.Point(65, 266);
+            labelRPM.Name = "labelRPM";
+            labelRPM.Size = new System.Drawing.Size(77, 15);
+            labelRPM.TabIndex = 204;
+            labelRPM.Text = "*unlist* RPM";
+            // 
+            // fDriveInertia
+            // 
+            fDriveInertia.DecimalPlaces = 6;
+            fDriveInertia.Location = new System.Drawing.Point(144, 56);
+            fDriveInertia.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fDriveInertia.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fDriveInertia.Name = "fDriveInertia";
+            fDriveInertia.Size = new System.Drawing.Size(120, 20);
+            fDriveInertia.TabIndex = 165;
+            // 
+            // fTractionSpringDeltaMax
+            // 
+            fTractionSpringDeltaMax.DecimalPlaces = 6;
+            fTractionSpringDeltaMax.Location = new System.Drawing.Point(695, 134);
+            fTractionSpringDeltaMax.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fTractionSpringDeltaMax.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fTractionSpringDeltaMax.Name = "fTractionSpringDeltaMax";
+            fTractionSpringDeltaMax.Size = new System.Drawing.Size(120, 20);
+            fTractionSpringDeltaMax.TabIndex = 186;
+            // 
+            // labelfSuspensionLowerLimit
+            // 
+            labelfSuspensionLowerLimit.AutoSize = true;
+            labelfSuspensionLowerLimit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfSuspensionLowerLimit.Location = new System.Drawing.Point(265, 110);
+            labelfSuspensionLowerLimit.Name = "labelfSuspensionLowerLimit";
+            labelfSuspensionLowerLimit.Size = new System.Drawing.Size(142, 15);
+            labelfSuspensionLowerLimit.TabIndex = 122;
+            labelfSuspensionLowerLimit.Text = "fSuspension Lower Limit";
+            // 
+            // label3
+            // 
+            label3.AutoSize = true;
+            label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            label3.Location = new System.Drawing.Point(304, 241);
+            label3.Name = "label3";
+            label3.Size = new System.Drawing.Size(102, 15);
+            label3.TabIndex = 205;
+            label3.Text = "*unlist* Speeding";
+            // 
+            // labelfDriveInertia
+            // 
+            labelfDriveInertia.AutoSize = true;
+            labelfDriveInertia.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfDriveInertia.Location = new System.Drawing.Point(67, 59);
+            labelfDriveInertia.Name = "labelfDriveInertia";
+            labelfDriveInertia.Size = new System.Drawing.Size(75, 15);
+            labelfDriveInertia.TabIndex = 120;
+            labelfDriveInertia.Text = "fDrive Inertia";
+            // 
+            // fBrakeForce
+            // 
+            fBrakeForce.DecimalPlaces = 6;
+            fBrakeForce.Location = new System.Drawing.Point(144, 134);
+            fBrakeForce.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fBrakeForce.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fBrakeForce.Name = "fBrakeForce";
+            fBrakeForce.Size = new System.Drawing.Size(120, 20);
+            fBrakeForce.TabIndex = 169;
+            // 
+            // TopSpeed
+            // 
+            TopSpeed.DecimalPlaces = 6;
+            TopSpeed.Location = new System.Drawing.Point(408, 238);
+            TopSpeed.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            TopSpeed.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            TopSpeed.Name = "TopSpeed";
+            TopSpeed.Size = new System.Drawing.Size(120, 20);
+            TopSpeed.TabIndex = 168;
+            // 
+            // labelfDriveBiasFront
+            // 
+            labelfDriveBiasFront.AutoSize = true;
+            labelfDriveBiasFront.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfDriveBiasFront.Location = new System.Drawing.Point(46, 7);
+            labelfDriveBiasFront.Name = "labelfDriveBiasFront";
+            labelfDriveBiasFront.Size = new System.Drawing.Size(96, 15);
+            labelfDriveBiasFront.TabIndex = 102;
+            labelfDriveBiasFront.Text = "fDrive Bias Front";
+            // 
+            // fInitialDriveForce
+            // 
+            fInitialDriveForce.DecimalPlaces = 6;
+            fInitialDriveForce.Location = new System.Drawing.Point(144, 30);
+            fInitialDriveForce.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fInitialDriveForce.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fInitialDriveForce.Name = "fInitialDriveForce";
+            fInitialDriveForce.Size = new System.Drawing.Size(120, 20);
+            fInitialDriveForce.TabIndex = 164;
+            // 
+            // labelfCamberStiffnesss
+            // 
+            labelfCamberStiffnesss.AutoSize = true;
+            labelfCamberStiffnesss.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfCamberStiffnesss.Location = new System.Drawing.Point(584, 188);
+            labelfCamberStiffnesss.Name = "labelfCamberStiffnesss";
+            labelfCamberStiffnesss.Size = new System.Drawing.Size(109, 15);
+            labelfCamberStiffnesss.TabIndex = 124;
+            labelfCamberStiffnesss.Text = "fCamber Stiffnesss";
+            // 
+            // labelfSuspensionUpperLimit
+            // 
+            labelfSuspensionUpperLimit.AutoSize = true;
+            labelfSuspensionUpperLimit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfSuspensionUpperLimit.Location = new System.Drawing.Point(265, 84);
+            labelfSuspensionUpperLimit.Name = "labelfSuspensionUpperLimit";
+            labelfSuspensionUpperLimit.Size = new System.Drawing.Size(142, 15);
+            labelfSuspensionUpperLimit.TabIndex = 120;
+            labelfSuspensionUpperLimit.Text = "fSuspension Upper Limit";
+            // 
+            // fRollCentreHeightFront
+            // 
+            fRollCentreHeightFront.DecimalPlaces = 6;
+            fRollCentreHeightFront.Location = new System.Drawing.Point(144, 212);
+            fRollCentreHeightFront.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fRollCentreHeightFront.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fRollCentreHeightFront.Name = "fRollCentreHeightFront";
+            fRollCentreHeightFront.Size = new System.Drawing.Size(120, 20);
+            fRollCentreHeightFront.TabIndex = 203;
+            // 
+            // labelfClutchRateUpShift
+            // 
+            labelfClutchRateUpShift.AutoSize = true;
+            labelfClutchRateUpShift.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelfClutchRateUpShift.Location = new System.Drawing.Point(25, 85);
+            labelfClutchRateUpShift.Name = "labelfClutchRateUpShift";
+            labelfClutchRateUpShift.Size = new System.Drawing.Size(116, 15);
+            labelfClutchRateUpShift.TabIndex = 135;
+            labelfClutchRateUpShift.Text = "fClutch Rate UpShift";
+            // 
+            // labelfPetrolTankVolume
+            // 
+            labelfPetrolTankVolume.AutoSize = true;
+            labelfPetrolTankVolume.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        }
+        #endregion
+
+    }
+}
