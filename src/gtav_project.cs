@@ -5,6 +5,7 @@
 using Memory;
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -1460,5 +1461,466 @@ namespace grand_theft_auto_five_private_project
         }
         #endregion
 
+        /// <summary>
+        /// Lays out the rest of the page vehicles: panel11 after Part2, panel9 with the chooser and panel1 with the vectors.
+        /// </summary>
+        private void InitializeComponentPart3()
+        {
+            // 
+            // panel9
+            // 
+            panel9.Dock = System.Windows.Forms.DockStyle.Top;
+            panel9.Location = new System.Drawing.Point(3, 3);
+            panel9.Name = "panel9";
+            panel9.Size = new System.Drawing.Size(837, 105);
+            panel9.TabIndex = 2;
+            // 
+            // panel1
+            // 
+            panel1.Location = new System.Drawing.Point(416, 581);
+            panel1.Name = "panel1";
+            panel1.Size = new System.Drawing.Size(424, 177);
+            panel1.TabIndex = 3;
+        }
+
+        /// <summary>
+        /// Lays out the page VehicleWeapon and the tab WeaponsEditor with panel2 (weapons) and panel3 (ammo).
+        /// </summary>
+        private void InitializeComponentPart4()
+        {
+            // 
+            // VehicleWeapon
+            // 
+            VehicleWeapon.Location = new System.Drawing.Point(4, 25);
+            VehicleWeapon.Name = "VehicleWeapon";
+            VehicleWeapon.Padding = new System.Windows.Forms.Padding(3);
+            VehicleWeapon.Size = new System.Drawing.Size(843, 761);
+            VehicleWeapon.TabIndex = 1;
+            VehicleWeapon.Text = "VehicleWeapon";
+            // 
+            // WeaponsEditor
+            // 
+            WeaponsEditor.Controls.Add(panel2);
+            WeaponsEditor.Controls.Add(panel3);
+            WeaponsEditor.Location = new System.Drawing.Point(4, 25);
+            WeaponsEditor.Name = "WeaponsEditor";
+            WeaponsEditor.Size = new System.Drawing.Size(857, 799);
+            WeaponsEditor.TabIndex = 2;
+            WeaponsEditor.Text = "WeaponsEditor";
+            // 
+            // panel2
+            // 
+            panel2.Location = new System.Drawing.Point(3, 3);
+            panel2.Name = "panel2";
+            panel2.Size = new System.Drawing.Size(851, 285);
+            panel2.TabIndex = 0;
+            // 
+            // panel3
+            // 
+            panel3.Location = new System.Drawing.Point(3, 294);
+            panel3.Name = "panel3";
+            panel3.Size = new System.Drawing.Size(851, 230);
+            panel3.TabIndex = 1;
+        }
+
+        /// <summary>
+        /// Lays out the tab tabPage1 with panel5 (liquids) and panel4 (wheels), the tab control and the form, then ends what InitializeComponent began.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            // 
+            // panel5
+            // 
+            panel5.Controls.Add(label4);
+            panel5.Controls.Add(INOUT_DECAL_SIZE);
+            panel5.Controls.Add(COL_TINT_COLORPICKER);
+            panel5.Controls.Add(labelDECAL_LIFE);
+            panel5.Controls.Add(VFXGroupSet);
+            panel5.Controls.Add(DECAL_LIFE_WHEEL);
+            panel5.Controls.Add(label2);
+            panel5.Controls.Add(labelCOL_TINT_A);
+            panel5.Controls.Add(DECAL_LIFE_FOOT);
+            panel5.Controls.Add(VFX_GROUP);
+            panel5.Controls.Add(COL_TINT_R);
+            panel5.Controls.Add(COL_TINT_A);
+            panel5.Controls.Add(labelWHEEL);
+            panel5.Controls.Add(DURATION_FOOT);
+            panel5.Controls.Add(labelCOL_TINT_R);
+            panel5.Controls.Add(labelCOL_TINT_B);
+            panel5.Controls.Add(labelFOOT);
+            panel5.Controls.Add(labelVFX_GROUP);
+            panel5.Controls.Add(COL_TINT_G);
+            panel5.Controls.Add(COL_TINT_B);
+            panel5.Controls.Add(labelDURATION);
+            panel5.Controls.Add(DURATION_WHEEL);
+            panel5.Controls.Add(labelCOL_TINT_G);
+            panel5.Location = new System.Drawing.Point(3, 3);
+            panel5.Name = "panel5";
+            panel5.Size = new System.Drawing.Size(851, 112);
+            panel5.TabIndex = 0;
+            // 
+            // panel4
+            // 
+            panel4.Controls.Add(label10);
+            panel4.Controls.Add(labelBURN_TEMP_EVO);
+            panel4.Controls.Add(labelBURN_FRIC_EVO);
+            panel4.Controls.Add(BURN_TEMP_EVOMAX);
+            panel4.Controls.Add(BURN_TEMP_EVOMIN);
+            panel4.Controls.Add(BURN_FRIC_EVOMAX);
+            panel4.Controls.Add(BURN_FRIC_EVOMIN);
+            panel4.Controls.Add(DISP_THRESHMAX);
+            panel4.Controls.Add(DISP_THRESHMIN);
+            panel4.Controls.Add(labelDISP_THRESH);
+            panel4.Controls.Add(FRIC_THRESHMAX);
+            panel4.Controls.Add(FRIC_THRESHMIN);
+            panel4.Controls.Add(labelFRIC_THRESH);
+            panel4.Controls.Add(label12);
+            panel4.Controls.Add(label11);
+            panel4.Controls.Add(labelDECALID1);
+            panel4.Controls.Add(DECALID3);
+            panel4.Controls.Add(DECALID2);
+            panel4.Controls.Add(DECALID1);
+            panel4.Controls.Add(labelDECALID);
+            panel4.Controls.Add(labelMAX);
+            panel4.Controls.Add(labelMIN);
+            panel4.Controls.Add(PRESSUREMAX);
+            panel4.Controls.Add(PRESSUREMIN);
+            panel4.Controls.Add(SLIPMAX);
+            panel4.Controls.Add(SLIPMIN);
+            panel4.Controls.Add(labelPRESSURE);
+            panel4.Controls.Add(labelSlip);
+            panel4.Controls.Add(label6);
+            panel4.Controls.Add(VEHFX_RBG_A);
+            panel4.Controls.Add(VEHFX__INFOColorPicker);
+            panel4.Controls.Add(VEHFX_INFO_STARTSet);
+            panel4.Controls.Add(VEHFX_RBG_G);
+            panel4.Controls.Add(VEHFX_RBG_B);
+            panel4.Controls.Add(label8);
+            panel4.Controls.Add(VEHFX_INFO_START);
+            panel4.Controls.Add(label9);
+            panel4.Controls.Add(VEHFX_RBG_R);
+            panel4.Controls.Add(label7);
+            panel4.Controls.Add(label5);
+            panel4.Location = new System.Drawing.Point(3, 118);
+            panel4.Name = "panel4";
+            panel4.Size = new System.Drawing.Size(851, 205);
+            panel4.TabIndex = 1;
+            // 
+            // tabPage1
+            // 
+            tabPage1.Controls.Add(panel5);
+            tabPage1.Controls.Add(panel4);
+            tabPage1.Location = new System.Drawing.Point(4, 25);
+            tabPage1.Name = "tabPage1";
+            tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            tabPage1.Size = new System.Drawing.Size(857, 799);
+            tabPage1.TabIndex = 0;
+            tabPage1.Text = "Visual Effects";
+            // 
+            // UltimateEditor
+            // 
+            UltimateEditor.Controls.Add(tabPage1);
+            UltimateEditor.Controls.Add(HandlingEditor);
+            UltimateEditor.Controls.Add(WeaponsEditor);
+            UltimateEditor.Location = new System.Drawing.Point(0, 0);
+            UltimateEditor.Name = "UltimateEditor";
+            UltimateEditor.SelectedIndex = 0;
+            UltimateEditor.Size = new System.Drawing.Size(865, 828);
+            UltimateEditor.TabIndex = 0;
+            // 
+            // gtav_project
+            // 
+            ClientSize = new System.Drawing.Size(865, 828);
+            Controls.Add(UltimateEditor);
+            Name = "gtav_project";
+            Text = "gtav_project";
+            ((System.ComponentModel.ISupportInitialize)(BURN_TEMP_EVOMAX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(BURN_TEMP_EVOMIN)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(BURN_FRIC_EVOMAX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(BURN_FRIC_EVOMIN)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DISP_THRESHMAX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DISP_THRESHMIN)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(FRIC_THRESHMAX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(FRIC_THRESHMIN)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DECALID3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DECALID2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DECALID1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(PRESSUREMAX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(PRESSUREMIN)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SLIPMAX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SLIPMIN)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_A)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_G)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_B)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_R)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(INOUT_DECAL_SIZE)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DECAL_LIFE_WHEEL)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DECAL_LIFE_FOOT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(COL_TINT_R)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(COL_TINT_A)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DURATION_FOOT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(COL_TINT_G)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(COL_TINT_B)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(DURATION_WHEEL)).EndInit();
+            HandlingEditor.ResumeLayout(false);
+            HandlingEditor.PerformLayout();
+            LandVehicles.ResumeLayout(false);
+            vehicles.ResumeLayout(false);
+            vehicles.PerformLayout();
+            panelBottom.ResumeLayout(false);
+            panelBottom.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(nInitialDriveGears)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSteeringLock)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(strDamageFlags34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(strDamageFlags12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(strModelFlag12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(strHandlingFlag34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(strHandlingFlag12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(strModelFlag34)).EndInit();
+            panel11.ResumeLayout(false);
+            panel11.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(SubHandlingData1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fTractionLossMult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(CreepForce)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(BrakeV2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fTractionCurveLateral)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fClutchRateDownShift)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fClutchRateUpShift)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fTractionCurveMin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(WheelSpin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(RPM)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fDriveInertia)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fTractionSpringDeltaMax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fBrakeForce)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(TopSpeed)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fInitialDriveForce)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fRollCentreHeightFront)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fBrakeBiasFront)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fLowSpeedTractionLossMult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fRollCentreHeightRear)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fTractionCurveMax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fHandBrakeForce)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSuspensionForce)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSuspensionBiasFront)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fCamberStiffnesss)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSuspensionCompDamp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSuspensionRaise)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fAntiRollBarBiasFront)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSuspensionLowerLimit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fPetrolTankVolume)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSuspensionReboundDamp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSuspensionUpperLimit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fAntiRollBarForce)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fOilVolume)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fDriveBiasFront)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fTractionBiasFront)).EndInit();
+            panel9.ResumeLayout(false);
+            panel9.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(fCollisionDamageMult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fEngineDamageMult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fInitialDragCoeff)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fDeformationDamageMult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fWeaponDamageMult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(nMonetaryValue)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fMass)).EndInit();
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(RearWheelAngleX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(FrontWheelAngleX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(RearWheelAngleY)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(RearWheelAngleZ)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(FrontWheelAngleY)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(FrontWheelAngleZ)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(vecInertiaMultiplierZ)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSeatOffsetDistZ)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(vecCentreOfMassOffsetZ)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(vecInertiaMultiplierY)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSeatOffsetDistY)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(vecCentreOfMassOffsetY)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(vecInertiaMultiplierX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fSeatOffsetDistX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(vecCentreOfMassOffsetX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fDownForceModifier)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(fPercentSubmerged)).EndInit();
+            VehicleWeapon.ResumeLayout(false);
+            VehicleWeapon.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(TrainBrakingDist)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(TrainSpeed)).EndInit();
+            WeaponsEditor.ResumeLayout(false);
+            WeaponsEditor.PerformLayout();
+            panel3.ResumeLayout(false);
+            panel3.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(AmmoMaxMP)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(AmmoMax50MP)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(AmmoMax100MP)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(AmmoMax100)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(AmmoMax50)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(AmmoMax)).EndInit();
+            panel2.ResumeLayout(false);
+            panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(ClipSize)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(AccuracySpread)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(ForecHitPed)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(WeaponRange)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(ForceHitVehicle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(AnimReloadRate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(Penetration)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(BulletsPerAnimLoop)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(Speed)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(ForceHitFlyingHeli)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(Damage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(BulletInBatch)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(Force)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(TimeBetweenShots)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(LockOnRange)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VehicleReloadTime)).EndInit();
+            UltimateEditor.ResumeLayout(false);
+            tabPage1.ResumeLayout(false);
+            tabPage1.PerformLayout();
+            panel5.ResumeLayout(false);
+            panel5.PerformLayout();
+            panel4.ResumeLayout(false);
+            panel4.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
+        #region Memory
+
+        // Where each editor's table lies in the game's module: the table's start and the size of one
+        // entry. Entry i, the chooser's SelectedIndex, starts at start + i * entry size.
+        private const int LiquidTable = 0x1F0A000, LiquidEntrySize = 0x40;
+        private const int WheelTable = 0x1F0B000, WheelEntrySize = 0x60;
+
+        public Mem m = new Mem();
+
+        public gtav_project()
+        {
+            InitializeComponent();
+            new Thread(AttachToGame) { IsBackground = true }.Start();
+        }
+
+        private void AttachToGame()
+        {
+            while (!m.OpenProcess("GTA5"))
+                Thread.Sleep(1000);
+        }
+
+        // Each editor's value controls in the order its screen shows them: the field at place i
+        // lies 4 * i bytes into the entry.
+        private object[] LiquidValues => new object[] { DURATION_FOOT, DURATION_WHEEL, DECAL_LIFE_FOOT, DECAL_LIFE_WHEEL,
+            COL_TINT_R, COL_TINT_G, COL_TINT_B, COL_TINT_A, INOUT_DECAL_SIZE };
+
+        private object[] WheelValues => new object[] { SLIPMIN, SLIPMAX, PRESSUREMIN, PRESSUREMAX, FRIC_THRESHMIN, FRIC_THRESHMAX,
+            DISP_THRESHMIN, DISP_THRESHMAX, BURN_FRIC_EVOMIN, BURN_FRIC_EVOMAX, BURN_TEMP_EVOMIN, BURN_TEMP_EVOMAX,
+            DECALID1, DECALID2, DECALID3, VEHFX_RBG_R, VEHFX_RBG_G, VEHFX_RBG_B, VEHFX_RBG_A };
+
+        private static string Code(int table, int entrySize, ComboBox chooser, int field)
+        {
+            return "GTA5.exe+0x" + (table + chooser.SelectedIndex * entrySize + field * 4).ToString("X");
+        }
+
+        /// <summary>Reads the chosen entry of a table into its value controls.</summary>
+        private void ReadingMemory(ComboBox chooser, int table, int entrySize, object[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                string code = Code(table, entrySize, chooser, i);
+                switch (values[i])
+                {
+                    case NumericUpDown box when box.Hexadecimal:
+                        box.Value = m.ReadByte(code);
+                        break;
+                    case NumericUpDown box when box.DecimalPlaces > 0:
+                        box.Value = (decimal)m.ReadFloat(code, "", false);
+                        break;
+                    case NumericUpDown box:
+                        box.Value = m.ReadInt(code);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>Writes the value controls into the chosen entry of a table.</summary>
+        private void WritingMemory(ComboBox chooser, int table, int entrySize, object[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                string code = Code(table, entrySize, chooser, i);
+                switch (values[i])
+                {
+                    case NumericUpDown box when box.Hexadecimal:
+                        m.WriteMemory(code, "byte", ((int)box.Value).ToString("X"));
+                        break;
+                    case NumericUpDown box when box.DecimalPlaces > 0:
+                        m.WriteMemory(code, "float", box.Value.ToString(CultureInfo.InvariantCulture));
+                        break;
+                    case NumericUpDown box:
+                        m.WriteMemory(code, "int", ((int)box.Value).ToString());
+                        break;
+                }
+            }
+        }
+
+        private void WritingMemory(object sender, EventArgs e)
+        {
+            if (sender == VFXGroupSet)
+                WritingMemory(VFX_GROUP, LiquidTable, LiquidEntrySize, LiquidValues);
+            else if (sender == VEHFX_INFO_STARTSet)
+                WritingMemory(VEHFX_INFO_START, WheelTable, WheelEntrySize, WheelValues);
+        }
+
+        private void VFX_GROUP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ReadingMemory(VFX_GROUP, LiquidTable, LiquidEntrySize, LiquidValues);
+            VFXGroupSet.Enabled = COL_TINT_COLORPICKER.Enabled = true;
+        }
+
+        private void VEHFX_INFO_START_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ReadingMemory(VEHFX_INFO_START, WheelTable, WheelEntrySize, WheelValues);
+            VEHFX_INFO_STARTSet.Enabled = VEHFX__INFOColorPicker.Enabled = true;
+        }
+
+        private void COL_TINT_COLORPICKER_Click(object sender, EventArgs e)
+        {
+            PickColor(COL_TINT_R, COL_TINT_G, COL_TINT_B);
+        }
+
+        private void VEHFX_ColorPicker_Click(object sender, EventArgs e)
+        {
+            PickColor(VEHFX_RBG_R, VEHFX_RBG_G, VEHFX_RBG_B);
+        }
+
+        /// <summary>Shows COL_TINTRGB and, on OK, puts its colour into the R, G and B boxes.</summary>
+        private void PickColor(NumericUpDown r, NumericUpDown g, NumericUpDown b)
+        {
+            if (COL_TINTRGB.ShowDialog() != DialogResult.OK)
+                return;
+            r.Value = COL_TINTRGB.Color.R;
+            g.Value = COL_TINTRGB.Color.G;
+            b.Value = COL_TINTRGB.Color.B;
+        }
+
+        #endregion
     }
 }

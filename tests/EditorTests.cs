@@ -1,0 +1,115 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using grand_theft_auto_five_private_project;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace tests
+{
+    public class EditorTests
+    {
+        private readonly gtav_project form = new gtav_project();
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private NumericUpDown Box(string name) => Find<NumericUpDown>(name);
+
+        private void Choose(string chooser, int index) => Find<ComboBox>(chooser).SelectedIndex = index;
+
+        /// <summary>Sets the boxes, presses Set, chooses another entry and the first again, and checks that the values came back.</summary>
+        private void AssertRoundTrip(string chooser, int entry, int other, string set, params (string box, decimal value)[] values)
+        {
+            form.Show();
+            Assert.False(Find<Button>(set).Enabled);
+            Choose(chooser, entry);
+            Assert.True(Find<Button>(set).Enabled);
+            foreach (var (box, value) in values)
+                Box(box).Value = value;
+            Find<Button>(set).PerformClick();
+            Choose(chooser, other);
+            foreach (var (box, value) in values)
+                Assert.NotEqual(value, Box(box).Value);
+            Choose(chooser, entry);
+            foreach (var (box, value) in values)
+                Assert.Equal(value, Box(box).Value);
+        }
+
+        [Fact]
+        public void StartsWithThreeTabsAndEveryControlInItsPanel()
+        {
+            var tabs = Find<TabControl>("UltimateEditor").TabPages.Cast<TabPage>().Select(p => p.Name);
+            Assert.Equal(new[] { "tabPage1", "HandlingEditor", "WeaponsEditor" }, tabs);
+            var effects = Find<TabPage>("tabPage1");
+            Assert.All(new[] { "VFX_GROUP", "VFXGroupSet", "COL_TINT_COLORPICKER", "INOUT_DECAL_SIZE", "VEHFX_INFO_START", "VEHFX_INFO_STARTSet", "DECALID3" },
+                name => Assert.Single(effects.Controls.Find(name, true)));
+        }
+
+        [Fact]
+        public void LiquidEffectsSetComeBack()
+        {
+            AssertRoundTrip("VFX_GROUP", 2, 0, "VFXGroupSet",
+                ("DURATION_FOOT", 12.5m), ("DECAL_LIFE_WHEEL", -3.25m), ("COL_TINT_R", 0xAB), ("COL_TINT_A", 0xFF), ("INOUT_DECAL_SIZE", 1500.75m));
+            Assert.True(Find<Button>("COL_TINT_COLORPICKER").Enabled);
+        }
+
+        [Fact]
+        public void WheelEffectsSetComeBack()
+        {
+            AssertRoundTrip("VEHFX_INFO_START", 58, 56, "VEHFX_INFO_STARTSet",
+                ("SLIPMIN", 0.25m), ("BURN_TEMP_EVOMAX", 99.5m), ("DECALID3", 42), ("VEHFX_RBG_B", 0x7F));
+            Assert.True(Find<Button>("VEHFX__INFOColorPicker").Enabled);
+        }
+
+        [Fact]
+        public void ColourButtonsFillTheBoxesOnOkOnly()
+        {
+            var dialog = (ColorDialog)typeof(gtav_project).GetField("COL_TINTRGB", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            dialog.Color = System.Drawing.Color.FromArgb(0x12, 0x34, 0x56);
+            form.Show();
+            Choose("VFX_GROUP", 1);
+            Choose("VEHFX_INFO_START", 3);
+            AnswerDialog("Cancel");
+            Find<Button>("COL_TINT_COLORPICKER").PerformClick();
+            Assert.Equal(new decimal[] { 0, 0, 0 }, new[] { Box("COL_TINT_R").Value, Box("COL_TINT_G").Value, Box("COL_TINT_B").Value });
+            AnswerDialog("OK");
+            Find<Button>("COL_TINT_COLORPICKER").PerformClick();
+            Assert.Equal(new decimal[] { 0x12, 0x34, 0x56 }, new[] { Box("COL_TINT_R").Value, Box("COL_TINT_G").Value, Box("COL_TINT_B").Value });
+            AnswerDialog("OK");
+            Find<Button>("VEHFX__INFOColorPicker").PerformClick();
+            Assert.Equal(new decimal[] { 0x12, 0x34, 0x56 }, new[] { Box("VEHFX_RBG_R").Value, Box("VEHFX_RBG_G").Value, Box("VEHFX_RBG_B").Value });
+        }
+
+        /// <summary>Presses the button with the given text on the next dialog that opens.</summary>
+        private static void AnswerDialog(string button)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is gtav_project));
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                FindButton(dialog, button).PerformClick();
+            };
+            timer.Start();
+        }
+
+        private static Button FindButton(Control parent, string text)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is Button b && b.Text == text)
+                    return b;
+                var inner = FindButton(c, text);
+                if (inner != null)
+                    return inner;
+            }
+            return null;
+        }
+    }
+}
