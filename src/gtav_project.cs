@@ -1466,21 +1466,1280 @@ namespace grand_theft_auto_five_private_project
         /// </summary>
         private void InitializeComponentPart3()
         {
+            labelfPetrolTankVolume.Location = new System.Drawing.Point(578, 6);
+            labelfPetrolTankVolume.Name = "labelfPetrolTankVolume";
+            labelfPetrolTankVolume.Size = new System.Drawing.Size(114, 13);
+            labelfPetrolTankVolume.TabIndex = 301;
+            labelfPetrolTankVolume.Text = "fPetrol Tank Volume";
+            // 
+            // fPetrolTankVolume
+            // 
+            fPetrolTankVolume.DecimalPlaces = 6;
+            fPetrolTankVolume.Location = new System.Drawing.Point(694, 4);
+            fPetrolTankVolume.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fPetrolTankVolume.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fPetrolTankVolume.Name = "fPetrolTankVolume";
+            fPetrolTankVolume.Size = new System.Drawing.Size(120, 20);
+            fPetrolTankVolume.TabIndex = 302;
+            // 
+            // fDriveBiasFront
+            // 
+            fDriveBiasFront.DecimalPlaces = 6;
+            fDriveBiasFront.Location = new System.Drawing.Point(144, 4);
+            fDriveBiasFront.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fDriveBiasFront.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fDriveBiasFront.Name = "fDriveBiasFront";
+            fDriveBiasFront.Size = new System.Drawing.Size(120, 20);
+            fDriveBiasFront.TabIndex = 303;
+            // 
+            // labelfClutchRateDownShift
+            // 
+            labelfClutchRateDownShift.AutoSize = true;
+            labelfClutchRateDownShift.Location = new System.Drawing.Point(5, 110);
+            labelfClutchRateDownShift.Name = "labelfClutchRateDownShift";
+            labelfClutchRateDownShift.Size = new System.Drawing.Size(137, 13);
+            labelfClutchRateDownShift.TabIndex = 304;
+            labelfClutchRateDownShift.Text = "fClutch Rate Down Shift";
+            // 
+            // labelfBrakeForce
+            // 
+            labelfBrakeForce.AutoSize = true;
+            labelfBrakeForce.Location = new System.Drawing.Point(69, 136);
+            labelfBrakeForce.Name = "labelfBrakeForce";
+            labelfBrakeForce.Size = new System.Drawing.Size(73, 13);
+            labelfBrakeForce.TabIndex = 305;
+            labelfBrakeForce.Text = "fBrake Force";
+            // 
+            // labelfBrakeBiasFront
+            // 
+            labelfBrakeBiasFront.AutoSize = true;
+            labelfBrakeBiasFront.Location = new System.Drawing.Point(40, 162);
+            labelfBrakeBiasFront.Name = "labelfBrakeBiasFront";
+            labelfBrakeBiasFront.Size = new System.Drawing.Size(102, 13);
+            labelfBrakeBiasFront.TabIndex = 306;
+            labelfBrakeBiasFront.Text = "fBrake Bias Front";
+            // 
+            // fBrakeBiasFront
+            // 
+            fBrakeBiasFront.DecimalPlaces = 6;
+            fBrakeBiasFront.Location = new System.Drawing.Point(144, 160);
+            fBrakeBiasFront.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fBrakeBiasFront.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fBrakeBiasFront.Name = "fBrakeBiasFront";
+            fBrakeBiasFront.Size = new System.Drawing.Size(120, 20);
+            fBrakeBiasFront.TabIndex = 307;
+            // 
+            // labelfHandBrakeForce
+            // 
+            labelfHandBrakeForce.AutoSize = true;
+            labelfHandBrakeForce.Location = new System.Drawing.Point(40, 188);
+            labelfHandBrakeForce.Name = "labelfHandBrakeForce";
+            labelfHandBrakeForce.Size = new System.Drawing.Size(102, 13);
+            labelfHandBrakeForce.TabIndex = 308;
+            labelfHandBrakeForce.Text = "fHand Brake Force";
+            // 
+            // fHandBrakeForce
+            // 
+            fHandBrakeForce.DecimalPlaces = 6;
+            fHandBrakeForce.Location = new System.Drawing.Point(144, 186);
+            fHandBrakeForce.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fHandBrakeForce.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fHandBrakeForce.Name = "fHandBrakeForce";
+            fHandBrakeForce.Size = new System.Drawing.Size(120, 20);
+            fHandBrakeForce.TabIndex = 309;
+            // 
+            // labelfRollCentreHeightFront
+            // 
+            labelfRollCentreHeightFront.AutoSize = true;
+            labelfRollCentreHeightFront.Location = new System.Drawing.Point(2, 214);
+            labelfRollCentreHeightFront.Name = "labelfRollCentreHeightFront";
+            labelfRollCentreHeightFront.Size = new System.Drawing.Size(149, 13);
+            labelfRollCentreHeightFront.TabIndex = 310;
+            labelfRollCentreHeightFront.Text = "fRoll Centre Height Front";
+            // 
+            // labelfRollCentreHeightRear
+            // 
+            labelfRollCentreHeightRear.AutoSize = true;
+            labelfRollCentreHeightRear.Location = new System.Drawing.Point(2, 240);
+            labelfRollCentreHeightRear.Name = "labelfRollCentreHeightRear";
+            labelfRollCentreHeightRear.Size = new System.Drawing.Size(143, 13);
+            labelfRollCentreHeightRear.TabIndex = 311;
+            labelfRollCentreHeightRear.Text = "fRoll Centre Height Rear";
+            // 
+            // fRollCentreHeightRear
+            // 
+            fRollCentreHeightRear.DecimalPlaces = 6;
+            fRollCentreHeightRear.Location = new System.Drawing.Point(144, 238);
+            fRollCentreHeightRear.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fRollCentreHeightRear.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fRollCentreHeightRear.Name = "fRollCentreHeightRear";
+            fRollCentreHeightRear.Size = new System.Drawing.Size(120, 20);
+            fRollCentreHeightRear.TabIndex = 312;
+            // 
+            // labelfSuspensionForce
+            // 
+            labelfSuspensionForce.AutoSize = true;
+            labelfSuspensionForce.Location = new System.Drawing.Point(304, 6);
+            labelfSuspensionForce.Name = "labelfSuspensionForce";
+            labelfSuspensionForce.Size = new System.Drawing.Size(102, 13);
+            labelfSuspensionForce.TabIndex = 313;
+            labelfSuspensionForce.Text = "fSuspension Force";
+            // 
+            // fSuspensionForce
+            // 
+            fSuspensionForce.DecimalPlaces = 6;
+            fSuspensionForce.Location = new System.Drawing.Point(408, 4);
+            fSuspensionForce.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSuspensionForce.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSuspensionForce.Name = "fSuspensionForce";
+            fSuspensionForce.Size = new System.Drawing.Size(120, 20);
+            fSuspensionForce.TabIndex = 314;
+            // 
+            // labelfSuspensionCompDamp
+            // 
+            labelfSuspensionCompDamp.AutoSize = true;
+            labelfSuspensionCompDamp.Location = new System.Drawing.Point(281, 32);
+            labelfSuspensionCompDamp.Name = "labelfSuspensionCompDamp";
+            labelfSuspensionCompDamp.Size = new System.Drawing.Size(125, 13);
+            labelfSuspensionCompDamp.TabIndex = 315;
+            labelfSuspensionCompDamp.Text = "fSuspension Comp Damp";
+            // 
+            // fSuspensionCompDamp
+            // 
+            fSuspensionCompDamp.DecimalPlaces = 6;
+            fSuspensionCompDamp.Location = new System.Drawing.Point(408, 30);
+            fSuspensionCompDamp.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSuspensionCompDamp.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSuspensionCompDamp.Name = "fSuspensionCompDamp";
+            fSuspensionCompDamp.Size = new System.Drawing.Size(120, 20);
+            fSuspensionCompDamp.TabIndex = 316;
+            // 
+            // labelfSuspensionReboundDamp
+            // 
+            labelfSuspensionReboundDamp.AutoSize = true;
+            labelfSuspensionReboundDamp.Location = new System.Drawing.Point(263, 58);
+            labelfSuspensionReboundDamp.Name = "labelfSuspensionReboundDamp";
+            labelfSuspensionReboundDamp.Size = new System.Drawing.Size(143, 13);
+            labelfSuspensionReboundDamp.TabIndex = 317;
+            labelfSuspensionReboundDamp.Text = "fSuspension Rebound Damp";
+            // 
+            // fSuspensionReboundDamp
+            // 
+            fSuspensionReboundDamp.DecimalPlaces = 6;
+            fSuspensionReboundDamp.Location = new System.Drawing.Point(408, 56);
+            fSuspensionReboundDamp.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSuspensionReboundDamp.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSuspensionReboundDamp.Name = "fSuspensionReboundDamp";
+            fSuspensionReboundDamp.Size = new System.Drawing.Size(120, 20);
+            fSuspensionReboundDamp.TabIndex = 318;
+            // 
+            // fSuspensionUpperLimit
+            // 
+            fSuspensionUpperLimit.DecimalPlaces = 6;
+            fSuspensionUpperLimit.Location = new System.Drawing.Point(408, 82);
+            fSuspensionUpperLimit.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSuspensionUpperLimit.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSuspensionUpperLimit.Name = "fSuspensionUpperLimit";
+            fSuspensionUpperLimit.Size = new System.Drawing.Size(120, 20);
+            fSuspensionUpperLimit.TabIndex = 319;
+            // 
+            // fSuspensionLowerLimit
+            // 
+            fSuspensionLowerLimit.DecimalPlaces = 6;
+            fSuspensionLowerLimit.Location = new System.Drawing.Point(408, 108);
+            fSuspensionLowerLimit.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSuspensionLowerLimit.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSuspensionLowerLimit.Name = "fSuspensionLowerLimit";
+            fSuspensionLowerLimit.Size = new System.Drawing.Size(120, 20);
+            fSuspensionLowerLimit.TabIndex = 320;
+            // 
+            // fSuspensionRaise
+            // 
+            fSuspensionRaise.DecimalPlaces = 6;
+            fSuspensionRaise.Location = new System.Drawing.Point(408, 134);
+            fSuspensionRaise.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSuspensionRaise.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSuspensionRaise.Name = "fSuspensionRaise";
+            fSuspensionRaise.Size = new System.Drawing.Size(120, 20);
+            fSuspensionRaise.TabIndex = 321;
+            // 
+            // fSuspensionBiasFront
+            // 
+            fSuspensionBiasFront.DecimalPlaces = 6;
+            fSuspensionBiasFront.Location = new System.Drawing.Point(408, 160);
+            fSuspensionBiasFront.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSuspensionBiasFront.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSuspensionBiasFront.Name = "fSuspensionBiasFront";
+            fSuspensionBiasFront.Size = new System.Drawing.Size(120, 20);
+            fSuspensionBiasFront.TabIndex = 322;
+            // 
+            // labelfAntiRollBarForce
+            // 
+            labelfAntiRollBarForce.AutoSize = true;
+            labelfAntiRollBarForce.Location = new System.Drawing.Point(286, 188);
+            labelfAntiRollBarForce.Name = "labelfAntiRollBarForce";
+            labelfAntiRollBarForce.Size = new System.Drawing.Size(120, 13);
+            labelfAntiRollBarForce.TabIndex = 323;
+            labelfAntiRollBarForce.Text = "fAnti Roll Bar Force";
+            // 
+            // fAntiRollBarForce
+            // 
+            fAntiRollBarForce.DecimalPlaces = 6;
+            fAntiRollBarForce.Location = new System.Drawing.Point(408, 186);
+            fAntiRollBarForce.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fAntiRollBarForce.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fAntiRollBarForce.Name = "fAntiRollBarForce";
+            fAntiRollBarForce.Size = new System.Drawing.Size(120, 20);
+            fAntiRollBarForce.TabIndex = 324;
+            // 
+            // labelfAntiRollBarBiasFront
+            // 
+            labelfAntiRollBarBiasFront.AutoSize = true;
+            labelfAntiRollBarBiasFront.Location = new System.Drawing.Point(257, 214);
+            labelfAntiRollBarBiasFront.Name = "labelfAntiRollBarBiasFront";
+            labelfAntiRollBarBiasFront.Size = new System.Drawing.Size(149, 13);
+            labelfAntiRollBarBiasFront.TabIndex = 325;
+            labelfAntiRollBarBiasFront.Text = "fAnti Roll Bar Bias Front";
+            // 
+            // fAntiRollBarBiasFront
+            // 
+            fAntiRollBarBiasFront.DecimalPlaces = 6;
+            fAntiRollBarBiasFront.Location = new System.Drawing.Point(408, 212);
+            fAntiRollBarBiasFront.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fAntiRollBarBiasFront.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fAntiRollBarBiasFront.Name = "fAntiRollBarBiasFront";
+            fAntiRollBarBiasFront.Size = new System.Drawing.Size(120, 20);
+            fAntiRollBarBiasFront.TabIndex = 326;
+            // 
+            // labelfOilVolume
+            // 
+            labelfOilVolume.AutoSize = true;
+            labelfOilVolume.Location = new System.Drawing.Point(625, 32);
+            labelfOilVolume.Name = "labelfOilVolume";
+            labelfOilVolume.Size = new System.Drawing.Size(67, 13);
+            labelfOilVolume.TabIndex = 327;
+            labelfOilVolume.Text = "fOil Volume";
+            // 
+            // fOilVolume
+            // 
+            fOilVolume.DecimalPlaces = 6;
+            fOilVolume.Location = new System.Drawing.Point(694, 30);
+            fOilVolume.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fOilVolume.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fOilVolume.Name = "fOilVolume";
+            fOilVolume.Size = new System.Drawing.Size(120, 20);
+            fOilVolume.TabIndex = 328;
+            // 
+            // labelfTractionCurveMax
+            // 
+            labelfTractionCurveMax.AutoSize = true;
+            labelfTractionCurveMax.Location = new System.Drawing.Point(578, 58);
+            labelfTractionCurveMax.Name = "labelfTractionCurveMax";
+            labelfTractionCurveMax.Size = new System.Drawing.Size(114, 13);
+            labelfTractionCurveMax.TabIndex = 329;
+            labelfTractionCurveMax.Text = "fTraction Curve Max";
+            // 
+            // fTractionCurveMax
+            // 
+            fTractionCurveMax.DecimalPlaces = 6;
+            fTractionCurveMax.Location = new System.Drawing.Point(694, 56);
+            fTractionCurveMax.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fTractionCurveMax.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fTractionCurveMax.Name = "fTractionCurveMax";
+            fTractionCurveMax.Size = new System.Drawing.Size(120, 20);
+            fTractionCurveMax.TabIndex = 330;
+            // 
+            // labelfTractionCurveMin
+            // 
+            labelfTractionCurveMin.AutoSize = true;
+            labelfTractionCurveMin.Location = new System.Drawing.Point(578, 84);
+            labelfTractionCurveMin.Name = "labelfTractionCurveMin";
+            labelfTractionCurveMin.Size = new System.Drawing.Size(114, 13);
+            labelfTractionCurveMin.TabIndex = 331;
+            labelfTractionCurveMin.Text = "fTraction Curve Min";
+            // 
+            // labelfTractionCurveLateral
+            // 
+            labelfTractionCurveLateral.AutoSize = true;
+            labelfTractionCurveLateral.Location = new System.Drawing.Point(555, 110);
+            labelfTractionCurveLateral.Name = "labelfTractionCurveLateral";
+            labelfTractionCurveLateral.Size = new System.Drawing.Size(137, 13);
+            labelfTractionCurveLateral.TabIndex = 332;
+            labelfTractionCurveLateral.Text = "fTraction Curve Lateral";
+            // 
+            // labelfTractionSpringDeltaMax
+            // 
+            labelfTractionSpringDeltaMax.AutoSize = true;
+            labelfTractionSpringDeltaMax.Location = new System.Drawing.Point(538, 136);
+            labelfTractionSpringDeltaMax.Name = "labelfTractionSpringDeltaMax";
+            labelfTractionSpringDeltaMax.Size = new System.Drawing.Size(154, 13);
+            labelfTractionSpringDeltaMax.TabIndex = 333;
+            labelfTractionSpringDeltaMax.Text = "fTraction Spring Delta Max";
+            // 
+            // labelfLowSpeedTractionLossMult
+            // 
+            labelfLowSpeedTractionLossMult.AutoSize = true;
+            labelfLowSpeedTractionLossMult.Location = new System.Drawing.Point(520, 162);
+            labelfLowSpeedTractionLossMult.Name = "labelfLowSpeedTractionLossMult";
+            labelfLowSpeedTractionLossMult.Size = new System.Drawing.Size(172, 13);
+            labelfLowSpeedTractionLossMult.TabIndex = 334;
+            labelfLowSpeedTractionLossMult.Text = "fLow Speed Traction Loss Mult";
+            // 
+            // fLowSpeedTractionLossMult
+            // 
+            fLowSpeedTractionLossMult.DecimalPlaces = 6;
+            fLowSpeedTractionLossMult.Location = new System.Drawing.Point(694, 160);
+            fLowSpeedTractionLossMult.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fLowSpeedTractionLossMult.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fLowSpeedTractionLossMult.Name = "fLowSpeedTractionLossMult";
+            fLowSpeedTractionLossMult.Size = new System.Drawing.Size(120, 20);
+            fLowSpeedTractionLossMult.TabIndex = 335;
+            // 
+            // fCamberStiffnesss
+            // 
+            fCamberStiffnesss.DecimalPlaces = 6;
+            fCamberStiffnesss.Location = new System.Drawing.Point(694, 186);
+            fCamberStiffnesss.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fCamberStiffnesss.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fCamberStiffnesss.Name = "fCamberStiffnesss";
+            fCamberStiffnesss.Size = new System.Drawing.Size(120, 20);
+            fCamberStiffnesss.TabIndex = 336;
+            // 
+            // labelfTractionBiasFront
+            // 
+            labelfTractionBiasFront.AutoSize = true;
+            labelfTractionBiasFront.Location = new System.Drawing.Point(572, 214);
+            labelfTractionBiasFront.Name = "labelfTractionBiasFront";
+            labelfTractionBiasFront.Size = new System.Drawing.Size(120, 13);
+            labelfTractionBiasFront.TabIndex = 337;
+            labelfTractionBiasFront.Text = "fTraction Bias Front";
+            // 
+            // fTractionBiasFront
+            // 
+            fTractionBiasFront.DecimalPlaces = 6;
+            fTractionBiasFront.Location = new System.Drawing.Point(694, 212);
+            fTractionBiasFront.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fTractionBiasFront.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fTractionBiasFront.Name = "fTractionBiasFront";
+            fTractionBiasFront.Size = new System.Drawing.Size(120, 20);
+            fTractionBiasFront.TabIndex = 338;
+            // 
+            // labelfTractionLossMult
+            // 
+            labelfTractionLossMult.AutoSize = true;
+            labelfTractionLossMult.Location = new System.Drawing.Point(578, 240);
+            labelfTractionLossMult.Name = "labelfTractionLossMult";
+            labelfTractionLossMult.Size = new System.Drawing.Size(114, 13);
+            labelfTractionLossMult.TabIndex = 339;
+            labelfTractionLossMult.Text = "fTraction Loss Mult";
             // 
             // panel9
             // 
+            panel9.Controls.Add(labelHandlingName);
+            panel9.Controls.Add(HandlingName);
+            panel9.Controls.Add(labelFullVehicleName);
+            panel9.Controls.Add(labelfMass);
+            panel9.Controls.Add(fMass);
+            panel9.Controls.Add(labelfInitialDragCoeff);
+            panel9.Controls.Add(fInitialDragCoeff);
+            panel9.Controls.Add(labelnMonetaryValue);
+            panel9.Controls.Add(nMonetaryValue);
+            panel9.Controls.Add(labelfCollisionDamageMult);
+            panel9.Controls.Add(fCollisionDamageMult);
+            panel9.Controls.Add(labelfWeaponDamageMult);
+            panel9.Controls.Add(fWeaponDamageMult);
+            panel9.Controls.Add(labelfDeformationDamageMult);
+            panel9.Controls.Add(fDeformationDamageMult);
+            panel9.Controls.Add(labelfEngineDamageMult);
+            panel9.Controls.Add(fEngineDamageMult);
             panel9.Dock = System.Windows.Forms.DockStyle.Top;
             panel9.Location = new System.Drawing.Point(3, 3);
             panel9.Name = "panel9";
             panel9.Size = new System.Drawing.Size(837, 105);
             panel9.TabIndex = 2;
             // 
+            // labelHandlingName
+            // 
+            labelHandlingName.AutoSize = true;
+            labelHandlingName.Location = new System.Drawing.Point(8, 8);
+            labelHandlingName.Name = "labelHandlingName";
+            labelHandlingName.Size = new System.Drawing.Size(79, 13);
+            labelHandlingName.TabIndex = 1;
+            labelHandlingName.Text = "Handling Name";
+            // 
+            // HandlingName
+            // 
+            HandlingName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            HandlingName.Items.AddRange(new object[] {
+            "ADDER",
+            "AIRTUG",
+            "AMBULANCE",
+            "ASEA",
+            "ASTEROPE",
+            "BALLER",
+            "BANSHEE",
+            "BATI",
+            "BFINJECTION",
+            "BISON",
+            "BLISTA",
+            "BOBCAT",
+            "BODHI2",
+            "BUFFALO",
+            "BULLDOZER",
+            "BULLET",
+            "BURRITO",
+            "BUS",
+            "CARBONIZZARE",
+            "CAVALCADE",
+            "CHEETAH",
+            "COMET2",
+            "COQUETTE",
+            "DILETTANTE",
+            "DOMINATOR",
+            "DUBSTA",
+            "ELEGY2",
+            "EMPEROR",
+            "ENTITYXF",
+            "EXEMPLAR",
+            "F620",
+            "FELON",
+            "FELTZER2",
+            "FIRETRUK",
+            "FQ2",
+            "FUGITIVE",
+            "FUSILADE",
+            "FUTO",
+            "GAUNTLET",
+            "GRANGER",
+            "HABANERO",
+            "INFERNUS",
+            "INGOT",
+            "INTRUDER",
+            "ISSI2",
+            "JACKAL",
+            "JB700",
+            "LANDSTALKER",
+            "MANANA",
+            "MESA",
+            "MINIVAN",
+            "MONROE",
+            "MULE",
+            "NINEF",
+            "ORACLE",
+            "PATRIOT",
+            "PENUMBRA",
+            "PEYOTE",
+            "PHOENIX",
+            "POLICE",
+            "PRAIRIE",
+            "PREMIER",
+            "PRIMO",
+            "RANCHERXL",
+            "RAPIDGT",
+            "REBEL",
+            "RUINER",
+            "SABREGT",
+            "SADLER",
+            "SANDKING",
+            "SCHWARZER",
+            "SENTINEL",
+            "SERRANO",
+            "SPEEDO",
+            "STINGER",
+            "STRATUM",
+            "SULTAN",
+            "SUPERD",
+            "SURANO",
+            "SURGE",
+            "TAILGATER",
+            "TAXI",
+            "TORNADO",
+            "TRASH",
+            "VACCA",
+            "VIGERO",
+            "VOLTIC",
+            "WASHINGTON",
+            "ZION",
+            "ZTYPE"});
+            HandlingName.Location = new System.Drawing.Point(8, 26);
+            HandlingName.Name = "HandlingName";
+            HandlingName.Size = new System.Drawing.Size(180, 21);
+            HandlingName.TabIndex = 2;
+            HandlingName.SelectedIndexChanged += new System.EventHandler(HandlingName_SelectedIndexChanged);
+            // 
+            // labelFullVehicleName
+            // 
+            labelFullVehicleName.AutoSize = true;
+            labelFullVehicleName.Location = new System.Drawing.Point(8, 56);
+            labelFullVehicleName.Name = "labelFullVehicleName";
+            labelFullVehicleName.Size = new System.Drawing.Size(102, 13);
+            labelFullVehicleName.TabIndex = 3;
+            labelFullVehicleName.Text = "Full Vehicle Name";
+            // 
+            // labelfMass
+            // 
+            labelfMass.AutoSize = true;
+            labelfMass.Location = new System.Drawing.Point(373, 6);
+            labelfMass.Name = "labelfMass";
+            labelfMass.Size = new System.Drawing.Size(33, 13);
+            labelfMass.TabIndex = 4;
+            labelfMass.Text = "fMass";
+            // 
+            // fMass
+            // 
+            fMass.DecimalPlaces = 6;
+            fMass.Location = new System.Drawing.Point(408, 4);
+            fMass.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fMass.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fMass.Name = "fMass";
+            fMass.Size = new System.Drawing.Size(120, 20);
+            fMass.TabIndex = 5;
+            // 
+            // labelfInitialDragCoeff
+            // 
+            labelfInitialDragCoeff.AutoSize = true;
+            labelfInitialDragCoeff.Location = new System.Drawing.Point(292, 32);
+            labelfInitialDragCoeff.Name = "labelfInitialDragCoeff";
+            labelfInitialDragCoeff.Size = new System.Drawing.Size(114, 13);
+            labelfInitialDragCoeff.TabIndex = 6;
+            labelfInitialDragCoeff.Text = "fInitial Drag Coeff";
+            // 
+            // fInitialDragCoeff
+            // 
+            fInitialDragCoeff.DecimalPlaces = 6;
+            fInitialDragCoeff.Location = new System.Drawing.Point(408, 30);
+            fInitialDragCoeff.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fInitialDragCoeff.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fInitialDragCoeff.Name = "fInitialDragCoeff";
+            fInitialDragCoeff.Size = new System.Drawing.Size(120, 20);
+            fInitialDragCoeff.TabIndex = 7;
+            // 
+            // labelnMonetaryValue
+            // 
+            labelnMonetaryValue.AutoSize = true;
+            labelnMonetaryValue.Location = new System.Drawing.Point(315, 58);
+            labelnMonetaryValue.Name = "labelnMonetaryValue";
+            labelnMonetaryValue.Size = new System.Drawing.Size(91, 13);
+            labelnMonetaryValue.TabIndex = 8;
+            labelnMonetaryValue.Text = "nMonetary Value";
+            // 
+            // nMonetaryValue
+            // 
+            nMonetaryValue.Location = new System.Drawing.Point(408, 56);
+            nMonetaryValue.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            nMonetaryValue.Name = "nMonetaryValue";
+            nMonetaryValue.Size = new System.Drawing.Size(120, 20);
+            nMonetaryValue.TabIndex = 9;
+            // 
+            // labelfCollisionDamageMult
+            // 
+            labelfCollisionDamageMult.AutoSize = true;
+            labelfCollisionDamageMult.Location = new System.Drawing.Point(561, 6);
+            labelfCollisionDamageMult.Name = "labelfCollisionDamageMult";
+            labelfCollisionDamageMult.Size = new System.Drawing.Size(131, 13);
+            labelfCollisionDamageMult.TabIndex = 10;
+            labelfCollisionDamageMult.Text = "fCollision Damage Mult";
+            // 
+            // fCollisionDamageMult
+            // 
+            fCollisionDamageMult.DecimalPlaces = 6;
+            fCollisionDamageMult.Location = new System.Drawing.Point(694, 4);
+            fCollisionDamageMult.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fCollisionDamageMult.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fCollisionDamageMult.Name = "fCollisionDamageMult";
+            fCollisionDamageMult.Size = new System.Drawing.Size(120, 20);
+            fCollisionDamageMult.TabIndex = 11;
+            // 
+            // labelfWeaponDamageMult
+            // 
+            labelfWeaponDamageMult.AutoSize = true;
+            labelfWeaponDamageMult.Location = new System.Drawing.Point(578, 32);
+            labelfWeaponDamageMult.Name = "labelfWeaponDamageMult";
+            labelfWeaponDamageMult.Size = new System.Drawing.Size(114, 13);
+            labelfWeaponDamageMult.TabIndex = 12;
+            labelfWeaponDamageMult.Text = "fWeapon Damage Mult";
+            // 
+            // fWeaponDamageMult
+            // 
+            fWeaponDamageMult.DecimalPlaces = 6;
+            fWeaponDamageMult.Location = new System.Drawing.Point(694, 30);
+            fWeaponDamageMult.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fWeaponDamageMult.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fWeaponDamageMult.Name = "fWeaponDamageMult";
+            fWeaponDamageMult.Size = new System.Drawing.Size(120, 20);
+            fWeaponDamageMult.TabIndex = 13;
+            // 
+            // labelfDeformationDamageMult
+            // 
+            labelfDeformationDamageMult.AutoSize = true;
+            labelfDeformationDamageMult.Location = new System.Drawing.Point(549, 58);
+            labelfDeformationDamageMult.Name = "labelfDeformationDamageMult";
+            labelfDeformationDamageMult.Size = new System.Drawing.Size(143, 13);
+            labelfDeformationDamageMult.TabIndex = 14;
+            labelfDeformationDamageMult.Text = "fDeformation Damage Mult";
+            // 
+            // fDeformationDamageMult
+            // 
+            fDeformationDamageMult.DecimalPlaces = 6;
+            fDeformationDamageMult.Location = new System.Drawing.Point(694, 56);
+            fDeformationDamageMult.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fDeformationDamageMult.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fDeformationDamageMult.Name = "fDeformationDamageMult";
+            fDeformationDamageMult.Size = new System.Drawing.Size(120, 20);
+            fDeformationDamageMult.TabIndex = 15;
+            // 
+            // labelfEngineDamageMult
+            // 
+            labelfEngineDamageMult.AutoSize = true;
+            labelfEngineDamageMult.Location = new System.Drawing.Point(578, 84);
+            labelfEngineDamageMult.Name = "labelfEngineDamageMult";
+            labelfEngineDamageMult.Size = new System.Drawing.Size(114, 13);
+            labelfEngineDamageMult.TabIndex = 16;
+            labelfEngineDamageMult.Text = "fEngine Damage Mult";
+            // 
+            // fEngineDamageMult
+            // 
+            fEngineDamageMult.DecimalPlaces = 6;
+            fEngineDamageMult.Location = new System.Drawing.Point(694, 82);
+            fEngineDamageMult.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fEngineDamageMult.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fEngineDamageMult.Name = "fEngineDamageMult";
+            fEngineDamageMult.Size = new System.Drawing.Size(120, 20);
+            fEngineDamageMult.TabIndex = 17;
+            // 
             // panel1
             // 
+            panel1.Controls.Add(X);
+            panel1.Controls.Add(Y);
+            panel1.Controls.Add(Z);
+            panel1.Controls.Add(labelvecCentreOfMassOffset);
+            panel1.Controls.Add(vecCentreOfMassOffsetX);
+            panel1.Controls.Add(vecCentreOfMassOffsetY);
+            panel1.Controls.Add(vecCentreOfMassOffsetZ);
+            panel1.Controls.Add(labelvecInertiaMultiplier);
+            panel1.Controls.Add(vecInertiaMultiplierX);
+            panel1.Controls.Add(vecInertiaMultiplierY);
+            panel1.Controls.Add(vecInertiaMultiplierZ);
+            panel1.Controls.Add(labelfSeatOffsetDist);
+            panel1.Controls.Add(fSeatOffsetDistX);
+            panel1.Controls.Add(fSeatOffsetDistY);
+            panel1.Controls.Add(fSeatOffsetDistZ);
+            panel1.Controls.Add(labelFrontWheelAngle);
+            panel1.Controls.Add(FrontWheelAngleX);
+            panel1.Controls.Add(FrontWheelAngleY);
+            panel1.Controls.Add(FrontWheelAngleZ);
+            panel1.Controls.Add(labeRearWheelAngle);
+            panel1.Controls.Add(RearWheelAngleX);
+            panel1.Controls.Add(RearWheelAngleY);
+            panel1.Controls.Add(RearWheelAngleZ);
+            panel1.Controls.Add(labelfDownForceModifier);
+            panel1.Controls.Add(fDownForceModifier);
+            panel1.Controls.Add(labelfPercentSubmerged);
+            panel1.Controls.Add(fPercentSubmerged);
             panel1.Location = new System.Drawing.Point(416, 581);
             panel1.Name = "panel1";
             panel1.Size = new System.Drawing.Size(424, 177);
             panel1.TabIndex = 3;
+            // 
+            // X
+            // 
+            X.AutoSize = true;
+            X.Location = new System.Drawing.Point(185, 2);
+            X.Name = "X";
+            X.Size = new System.Drawing.Size(9, 13);
+            X.TabIndex = 1;
+            X.Text = "X";
+            // 
+            // Y
+            // 
+            Y.AutoSize = true;
+            Y.Location = new System.Drawing.Point(275, 2);
+            Y.Name = "Y";
+            Y.Size = new System.Drawing.Size(9, 13);
+            Y.TabIndex = 2;
+            Y.Text = "Y";
+            // 
+            // Z
+            // 
+            Z.AutoSize = true;
+            Z.Location = new System.Drawing.Point(365, 2);
+            Z.Name = "Z";
+            Z.Size = new System.Drawing.Size(9, 13);
+            Z.TabIndex = 3;
+            Z.Text = "Z";
+            // 
+            // labelvecCentreOfMassOffset
+            // 
+            labelvecCentreOfMassOffset.AutoSize = true;
+            labelvecCentreOfMassOffset.Location = new System.Drawing.Point(4, 18);
+            labelvecCentreOfMassOffset.Name = "labelvecCentreOfMassOffset";
+            labelvecCentreOfMassOffset.Size = new System.Drawing.Size(143, 13);
+            labelvecCentreOfMassOffset.TabIndex = 4;
+            labelvecCentreOfMassOffset.Text = "vecCentre Of Mass Offset";
+            // 
+            // vecCentreOfMassOffsetX
+            // 
+            vecCentreOfMassOffsetX.DecimalPlaces = 6;
+            vecCentreOfMassOffsetX.Location = new System.Drawing.Point(150, 16);
+            vecCentreOfMassOffsetX.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            vecCentreOfMassOffsetX.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            vecCentreOfMassOffsetX.Name = "vecCentreOfMassOffsetX";
+            vecCentreOfMassOffsetX.Size = new System.Drawing.Size(85, 20);
+            vecCentreOfMassOffsetX.TabIndex = 5;
+            // 
+            // vecCentreOfMassOffsetY
+            // 
+            vecCentreOfMassOffsetY.DecimalPlaces = 6;
+            vecCentreOfMassOffsetY.Location = new System.Drawing.Point(240, 16);
+            vecCentreOfMassOffsetY.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            vecCentreOfMassOffsetY.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            vecCentreOfMassOffsetY.Name = "vecCentreOfMassOffsetY";
+            vecCentreOfMassOffsetY.Size = new System.Drawing.Size(85, 20);
+            vecCentreOfMassOffsetY.TabIndex = 6;
+            // 
+            // vecCentreOfMassOffsetZ
+            // 
+            vecCentreOfMassOffsetZ.DecimalPlaces = 6;
+            vecCentreOfMassOffsetZ.Location = new System.Drawing.Point(330, 16);
+            vecCentreOfMassOffsetZ.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            vecCentreOfMassOffsetZ.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            vecCentreOfMassOffsetZ.Name = "vecCentreOfMassOffsetZ";
+            vecCentreOfMassOffsetZ.Size = new System.Drawing.Size(85, 20);
+            vecCentreOfMassOffsetZ.TabIndex = 7;
+            // 
+            // labelvecInertiaMultiplier
+            // 
+            labelvecInertiaMultiplier.AutoSize = true;
+            labelvecInertiaMultiplier.Location = new System.Drawing.Point(4, 40);
+            labelvecInertiaMultiplier.Name = "labelvecInertiaMultiplier";
+            labelvecInertiaMultiplier.Size = new System.Drawing.Size(125, 13);
+            labelvecInertiaMultiplier.TabIndex = 8;
+            labelvecInertiaMultiplier.Text = "vecInertia Multiplier";
+            // 
+            // vecInertiaMultiplierX
+            // 
+            vecInertiaMultiplierX.DecimalPlaces = 6;
+            vecInertiaMultiplierX.Location = new System.Drawing.Point(150, 38);
+            vecInertiaMultiplierX.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            vecInertiaMultiplierX.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            vecInertiaMultiplierX.Name = "vecInertiaMultiplierX";
+            vecInertiaMultiplierX.Size = new System.Drawing.Size(85, 20);
+            vecInertiaMultiplierX.TabIndex = 9;
+            // 
+            // vecInertiaMultiplierY
+            // 
+            vecInertiaMultiplierY.DecimalPlaces = 6;
+            vecInertiaMultiplierY.Location = new System.Drawing.Point(240, 38);
+            vecInertiaMultiplierY.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            vecInertiaMultiplierY.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            vecInertiaMultiplierY.Name = "vecInertiaMultiplierY";
+            vecInertiaMultiplierY.Size = new System.Drawing.Size(85, 20);
+            vecInertiaMultiplierY.TabIndex = 10;
+            // 
+            // vecInertiaMultiplierZ
+            // 
+            vecInertiaMultiplierZ.DecimalPlaces = 6;
+            vecInertiaMultiplierZ.Location = new System.Drawing.Point(330, 38);
+            vecInertiaMultiplierZ.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            vecInertiaMultiplierZ.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            vecInertiaMultiplierZ.Name = "vecInertiaMultiplierZ";
+            vecInertiaMultiplierZ.Size = new System.Drawing.Size(85, 20);
+            vecInertiaMultiplierZ.TabIndex = 11;
+            // 
+            // labelfSeatOffsetDist
+            // 
+            labelfSeatOffsetDist.AutoSize = true;
+            labelfSeatOffsetDist.Location = new System.Drawing.Point(4, 62);
+            labelfSeatOffsetDist.Name = "labelfSeatOffsetDist";
+            labelfSeatOffsetDist.Size = new System.Drawing.Size(102, 13);
+            labelfSeatOffsetDist.TabIndex = 12;
+            labelfSeatOffsetDist.Text = "fSeat Offset Dist";
+            // 
+            // fSeatOffsetDistX
+            // 
+            fSeatOffsetDistX.DecimalPlaces = 6;
+            fSeatOffsetDistX.Location = new System.Drawing.Point(150, 60);
+            fSeatOffsetDistX.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSeatOffsetDistX.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSeatOffsetDistX.Name = "fSeatOffsetDistX";
+            fSeatOffsetDistX.Size = new System.Drawing.Size(85, 20);
+            fSeatOffsetDistX.TabIndex = 13;
+            // 
+            // fSeatOffsetDistY
+            // 
+            fSeatOffsetDistY.DecimalPlaces = 6;
+            fSeatOffsetDistY.Location = new System.Drawing.Point(240, 60);
+            fSeatOffsetDistY.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSeatOffsetDistY.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSeatOffsetDistY.Name = "fSeatOffsetDistY";
+            fSeatOffsetDistY.Size = new System.Drawing.Size(85, 20);
+            fSeatOffsetDistY.TabIndex = 14;
+            // 
+            // fSeatOffsetDistZ
+            // 
+            fSeatOffsetDistZ.DecimalPlaces = 6;
+            fSeatOffsetDistZ.Location = new System.Drawing.Point(330, 60);
+            fSeatOffsetDistZ.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fSeatOffsetDistZ.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fSeatOffsetDistZ.Name = "fSeatOffsetDistZ";
+            fSeatOffsetDistZ.Size = new System.Drawing.Size(85, 20);
+            fSeatOffsetDistZ.TabIndex = 15;
+            // 
+            // labelFrontWheelAngle
+            // 
+            labelFrontWheelAngle.AutoSize = true;
+            labelFrontWheelAngle.Location = new System.Drawing.Point(4, 84);
+            labelFrontWheelAngle.Name = "labelFrontWheelAngle";
+            labelFrontWheelAngle.Size = new System.Drawing.Size(102, 13);
+            labelFrontWheelAngle.TabIndex = 16;
+            labelFrontWheelAngle.Text = "Front Wheel Angle";
+            // 
+            // FrontWheelAngleX
+            // 
+            FrontWheelAngleX.DecimalPlaces = 6;
+            FrontWheelAngleX.Location = new System.Drawing.Point(150, 82);
+            FrontWheelAngleX.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            FrontWheelAngleX.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            FrontWheelAngleX.Name = "FrontWheelAngleX";
+            FrontWheelAngleX.Size = new System.Drawing.Size(85, 20);
+            FrontWheelAngleX.TabIndex = 17;
+            // 
+            // FrontWheelAngleY
+            // 
+            FrontWheelAngleY.DecimalPlaces = 6;
+            FrontWheelAngleY.Location = new System.Drawing.Point(240, 82);
+            FrontWheelAngleY.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            FrontWheelAngleY.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            FrontWheelAngleY.Name = "FrontWheelAngleY";
+            FrontWheelAngleY.Size = new System.Drawing.Size(85, 20);
+            FrontWheelAngleY.TabIndex = 18;
+            // 
+            // FrontWheelAngleZ
+            // 
+            FrontWheelAngleZ.DecimalPlaces = 6;
+            FrontWheelAngleZ.Location = new System.Drawing.Point(330, 82);
+            FrontWheelAngleZ.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            FrontWheelAngleZ.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            FrontWheelAngleZ.Name = "FrontWheelAngleZ";
+            FrontWheelAngleZ.Size = new System.Drawing.Size(85, 20);
+            FrontWheelAngleZ.TabIndex = 19;
+            // 
+            // labeRearWheelAngle
+            // 
+            labeRearWheelAngle.AutoSize = true;
+            labeRearWheelAngle.Location = new System.Drawing.Point(4, 106);
+            labeRearWheelAngle.Name = "labeRearWheelAngle";
+            labeRearWheelAngle.Size = new System.Drawing.Size(96, 13);
+            labeRearWheelAngle.TabIndex = 20;
+            labeRearWheelAngle.Text = "Rear Wheel Angle";
+            // 
+            // RearWheelAngleX
+            // 
+            RearWheelAngleX.DecimalPlaces = 6;
+            RearWheelAngleX.Location = new System.Drawing.Point(150, 104);
+            RearWheelAngleX.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            RearWheelAngleX.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            RearWheelAngleX.Name = "RearWheelAngleX";
+            RearWheelAngleX.Size = new System.Drawing.Size(85, 20);
+            RearWheelAngleX.TabIndex = 21;
+            // 
+            // RearWheelAngleY
+            // 
+            RearWheelAngleY.DecimalPlaces = 6;
+            RearWheelAngleY.Location = new System.Drawing.Point(240, 104);
+            RearWheelAngleY.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            RearWheelAngleY.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            RearWheelAngleY.Name = "RearWheelAngleY";
+            RearWheelAngleY.Size = new System.Drawing.Size(85, 20);
+            RearWheelAngleY.TabIndex = 22;
+            // 
+            // RearWheelAngleZ
+            // 
+            RearWheelAngleZ.DecimalPlaces = 6;
+            RearWheelAngleZ.Location = new System.Drawing.Point(330, 104);
+            RearWheelAngleZ.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            RearWheelAngleZ.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            RearWheelAngleZ.Name = "RearWheelAngleZ";
+            RearWheelAngleZ.Size = new System.Drawing.Size(85, 20);
+            RearWheelAngleZ.TabIndex = 23;
+            // 
+            // labelfDownForceModifier
+            // 
+            labelfDownForceModifier.AutoSize = true;
+            labelfDownForceModifier.Location = new System.Drawing.Point(28, 128);
+            labelfDownForceModifier.Name = "labelfDownForceModifier";
+            labelfDownForceModifier.Size = new System.Drawing.Size(120, 13);
+            labelfDownForceModifier.TabIndex = 24;
+            labelfDownForceModifier.Text = "fDown Force Modifier";
+            // 
+            // fDownForceModifier
+            // 
+            fDownForceModifier.DecimalPlaces = 6;
+            fDownForceModifier.Location = new System.Drawing.Point(150, 126);
+            fDownForceModifier.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fDownForceModifier.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fDownForceModifier.Name = "fDownForceModifier";
+            fDownForceModifier.Size = new System.Drawing.Size(85, 20);
+            fDownForceModifier.TabIndex = 25;
+            // 
+            // labelfPercentSubmerged
+            // 
+            labelfPercentSubmerged.AutoSize = true;
+            labelfPercentSubmerged.Location = new System.Drawing.Point(40, 152);
+            labelfPercentSubmerged.Name = "labelfPercentSubmerged";
+            labelfPercentSubmerged.Size = new System.Drawing.Size(108, 13);
+            labelfPercentSubmerged.TabIndex = 26;
+            labelfPercentSubmerged.Text = "fPercent Submerged";
+            // 
+            // fPercentSubmerged
+            // 
+            fPercentSubmerged.DecimalPlaces = 6;
+            fPercentSubmerged.Location = new System.Drawing.Point(150, 150);
+            fPercentSubmerged.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            fPercentSubmerged.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            fPercentSubmerged.Name = "fPercentSubmerged";
+            fPercentSubmerged.Size = new System.Drawing.Size(85, 20);
+            fPercentSubmerged.TabIndex = 27;
         }
 
         /// <summary>
@@ -1810,6 +3069,7 @@ namespace grand_theft_auto_five_private_project
         // entry. Entry i, the chooser's SelectedIndex, starts at start + i * entry size.
         private const int LiquidTable = 0x1F0A000, LiquidEntrySize = 0x40;
         private const int WheelTable = 0x1F0B000, WheelEntrySize = 0x60;
+        private const int HandlingTable = 0x1F10000, HandlingEntrySize = 0x200;
 
         public Mem m = new Mem();
 
@@ -1834,6 +3094,28 @@ namespace grand_theft_auto_five_private_project
             DISP_THRESHMIN, DISP_THRESHMAX, BURN_FRIC_EVOMIN, BURN_FRIC_EVOMAX, BURN_TEMP_EVOMIN, BURN_TEMP_EVOMAX,
             DECALID1, DECALID2, DECALID3, VEHFX_RBG_R, VEHFX_RBG_G, VEHFX_RBG_B, VEHFX_RBG_A };
 
+        // A flag pair, such as strModelFlag12 and strModelFlag34, is one 32-bit flags word.
+        private object[] HandlingValues => new object[] { fMass, fInitialDragCoeff, nMonetaryValue,
+            fCollisionDamageMult, fWeaponDamageMult, fDeformationDamageMult, fEngineDamageMult,
+            fDriveBiasFront, fInitialDriveForce, fDriveInertia, fClutchRateUpShift, fClutchRateDownShift,
+            fBrakeForce, fBrakeBiasFront, fHandBrakeForce, fRollCentreHeightFront, fRollCentreHeightRear,
+            fSuspensionForce, fSuspensionCompDamp, fSuspensionReboundDamp, fSuspensionUpperLimit, fSuspensionLowerLimit,
+            fSuspensionRaise, fSuspensionBiasFront, fAntiRollBarForce, fAntiRollBarBiasFront,
+            fPetrolTankVolume, fOilVolume, fTractionCurveMax, fTractionCurveMin, fTractionCurveLateral,
+            fTractionSpringDeltaMax, fLowSpeedTractionLossMult, fCamberStiffnesss, fTractionBiasFront, fTractionLossMult,
+            TopSpeed, RPM, WheelSpin, BrakeV2, CreepForce,
+            SubHandlingData1, SubHandlingData2, SubHandlingData3, SubHandlingData4, SubHandlingData5,
+            SubHandlingData6, SubHandlingData7, SubHandlingData8, SubHandlingData9, SubHandlingData10,
+            SubHandlingData11, SubHandlingData12, SubHandlingData13, SubHandlingData14, SubHandlingData15,
+            SubHandlingData16, SubHandlingData17, SubHandlingData18, SubHandlingData19, SubHandlingData20,
+            fSteeringLock, nInitialDriveGears, new[] { strModelFlag12, strModelFlag34 },
+            new[] { strHandlingFlag12, strHandlingFlag34 }, new[] { strDamageFlags12, strDamageFlags34 },
+            vecCentreOfMassOffsetX, vecCentreOfMassOffsetY, vecCentreOfMassOffsetZ,
+            vecInertiaMultiplierX, vecInertiaMultiplierY, vecInertiaMultiplierZ,
+            fSeatOffsetDistX, fSeatOffsetDistY, fSeatOffsetDistZ,
+            FrontWheelAngleX, FrontWheelAngleY, FrontWheelAngleZ, RearWheelAngleX, RearWheelAngleY, RearWheelAngleZ,
+            fDownForceModifier, fPercentSubmerged };
+
         private static string Code(int table, int entrySize, ComboBox chooser, int field)
         {
             return "GTA5.exe+0x" + (table + chooser.SelectedIndex * entrySize + field * 4).ToString("X");
@@ -1856,6 +3138,12 @@ namespace grand_theft_auto_five_private_project
                     case NumericUpDown box:
                         box.Value = m.ReadInt(code);
                         break;
+                    case NumericUpDown[] pair:
+                        // The word's digits 8765 go to the 12 box, its digits 4321 to the 34 box.
+                        string flags = m.ReadInt(code).ToString("X8");
+                        pair[0].Value = decimal.Parse(flags.Substring(0, 4));
+                        pair[1].Value = decimal.Parse(flags.Substring(4));
+                        break;
                 }
             }
         }
@@ -1877,6 +3165,10 @@ namespace grand_theft_auto_five_private_project
                     case NumericUpDown box:
                         m.WriteMemory(code, "int", ((int)box.Value).ToString());
                         break;
+                    case NumericUpDown[] pair:
+                        uint flags = Convert.ToUInt32(pair[0].Value.ToString("0000") + pair[1].Value.ToString("0000"), 16);
+                        m.WriteMemory(code, "int", unchecked((int)flags).ToString());
+                        break;
                 }
             }
         }
@@ -1887,6 +3179,8 @@ namespace grand_theft_auto_five_private_project
                 WritingMemory(VFX_GROUP, LiquidTable, LiquidEntrySize, LiquidValues);
             else if (sender == VEHFX_INFO_STARTSet)
                 WritingMemory(VEHFX_INFO_START, WheelTable, WheelEntrySize, WheelValues);
+            else if (sender == SetHandling)
+                WritingMemory(HandlingName, HandlingTable, HandlingEntrySize, HandlingValues);
         }
 
         private void VFX_GROUP_SelectedIndexChanged(object sender, EventArgs e)
@@ -1899,6 +3193,12 @@ namespace grand_theft_auto_five_private_project
         {
             ReadingMemory(VEHFX_INFO_START, WheelTable, WheelEntrySize, WheelValues);
             VEHFX_INFO_STARTSet.Enabled = VEHFX__INFOColorPicker.Enabled = true;
+        }
+
+        private void HandlingName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ReadingMemory(HandlingName, HandlingTable, HandlingEntrySize, HandlingValues);
+            SetHandling.Enabled = true;
         }
 
         private void COL_TINT_COLORPICKER_Click(object sender, EventArgs e)

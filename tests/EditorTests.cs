@@ -1,16 +1,28 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using grand_theft_auto_five_private_project;
+using Memory;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace tests
 {
-    public class EditorTests
+    public class EditorTests : IDisposable
     {
         private readonly gtav_project form = new gtav_project();
+
+        public EditorTests()
+        {
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
 
         private T Find<T>(string name) where T : Control
         {
@@ -19,24 +31,42 @@ namespace tests
 
         private NumericUpDown Box(string name) => Find<NumericUpDown>(name);
 
+        /// <summary>Opens the tabs that hold the button, as a user would, and presses it.</summary>
+        private void Press(string name)
+        {
+            var button = Find<Button>(name);
+            for (Control c = button; c.Parent != null; c = c.Parent)
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            button.PerformClick();
+        }
+
         private void Choose(string chooser, int index) => Find<ComboBox>(chooser).SelectedIndex = index;
 
         /// <summary>Sets the boxes, presses Set, chooses another entry and the first again, and checks that the values came back.</summary>
         private void AssertRoundTrip(string chooser, int entry, int other, string set, params (string box, decimal value)[] values)
         {
-            form.Show();
-            Assert.False(Find<Button>(set).Enabled);
             Choose(chooser, entry);
             Assert.True(Find<Button>(set).Enabled);
             foreach (var (box, value) in values)
                 Box(box).Value = value;
-            Find<Button>(set).PerformClick();
+            Press(set);
             Choose(chooser, other);
             foreach (var (box, value) in values)
                 Assert.NotEqual(value, Box(box).Value);
             Choose(chooser, entry);
             foreach (var (box, value) in values)
                 Assert.Equal(value, Box(box).Value);
+        }
+
+        /// <summary>The code string of a control's field in an entry, as the form's constants and value list for that table place it.</summary>
+        private string CodeOf(string table, int entry, string control)
+        {
+            int start = (int)typeof(gtav_project).GetField(table + "Table", BindingFlags.NonPublic | BindingFlags.Static).GetRawConstantValue();
+            int size = (int)typeof(gtav_project).GetField(table + "EntrySize", BindingFlags.NonPublic | BindingFlags.Static).GetRawConstantValue();
+            var values = (object[])typeof(gtav_project).GetProperty(table + "Values", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            int field = Array.FindIndex(values, v => (v as Control ?? ((Control[])v)[0]).Name == control);
+            return "GTA5.exe+0x" + (start + entry * size + field * 4).ToString("X");
         }
 
         [Fact]
@@ -47,6 +77,8 @@ namespace tests
             var effects = Find<TabPage>("tabPage1");
             Assert.All(new[] { "VFX_GROUP", "VFXGroupSet", "COL_TINT_COLORPICKER", "INOUT_DECAL_SIZE", "VEHFX_INFO_START", "VEHFX_INFO_STARTSet", "DECALID3" },
                 name => Assert.Single(effects.Controls.Find(name, true)));
+            Assert.All(new[] { "VFXGroupSet", "COL_TINT_COLORPICKER", "VEHFX_INFO_STARTSet", "VEHFX__INFOColorPicker", "SetHandling" },
+                name => Assert.False(Find<Button>(name).Enabled));
         }
 
         [Fact]
@@ -70,18 +102,43 @@ namespace tests
         {
             var dialog = (ColorDialog)typeof(gtav_project).GetField("COL_TINTRGB", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             dialog.Color = System.Drawing.Color.FromArgb(0x12, 0x34, 0x56);
-            form.Show();
             Choose("VFX_GROUP", 1);
             Choose("VEHFX_INFO_START", 3);
             AnswerDialog("Cancel");
-            Find<Button>("COL_TINT_COLORPICKER").PerformClick();
+            Press("COL_TINT_COLORPICKER");
             Assert.Equal(new decimal[] { 0, 0, 0 }, new[] { Box("COL_TINT_R").Value, Box("COL_TINT_G").Value, Box("COL_TINT_B").Value });
             AnswerDialog("OK");
-            Find<Button>("COL_TINT_COLORPICKER").PerformClick();
+            Press("COL_TINT_COLORPICKER");
             Assert.Equal(new decimal[] { 0x12, 0x34, 0x56 }, new[] { Box("COL_TINT_R").Value, Box("COL_TINT_G").Value, Box("COL_TINT_B").Value });
             AnswerDialog("OK");
-            Find<Button>("VEHFX__INFOColorPicker").PerformClick();
+            Press("VEHFX__INFOColorPicker");
             Assert.Equal(new decimal[] { 0x12, 0x34, 0x56 }, new[] { Box("VEHFX_RBG_R").Value, Box("VEHFX_RBG_G").Value, Box("VEHFX_RBG_B").Value });
+        }
+
+        [Fact]
+        public void HandlingSetComesBackAndOtherVehicleKeepsItsOwn()
+        {
+            Choose("HandlingName", 5);
+            Box("fMass").Value = 2222.5m;
+            Press("SetHandling");
+            AssertRoundTrip("HandlingName", 0, 5, "SetHandling", ("fMass", 1500.25m), ("vecCentreOfMassOffsetZ", -0.125m),
+                ("SubHandlingData7", 3.5m), ("strModelFlag12", 8765), ("strModelFlag34", 4321), ("nInitialDriveGears", 6));
+            Choose("HandlingName", 5);
+            Assert.Equal(2222.5m, Box("fMass").Value);
+        }
+
+        [Fact]
+        public void FlagDigitsLandInTheirHalvesOfTheWord()
+        {
+            Choose("HandlingName", 7);
+            Box("strDamageFlags12").Value = 8765;
+            Box("strDamageFlags34").Value = 4321;
+            Press("SetHandling");
+            Assert.Equal(unchecked((int)0x87654321), new Mem().ReadInt(CodeOf("Handling", 7, "strDamageFlags12")));
+            new Mem().WriteMemory(CodeOf("Handling", 8, "strHandlingFlag12"), "int", 0x00200001.ToString());
+            Choose("HandlingName", 8);
+            Assert.Equal(20, Box("strHandlingFlag12").Value);
+            Assert.Equal(1, Box("strHandlingFlag34").Value);
         }
 
         /// <summary>Presses the button with the given text on the next dialog that opens.</summary>
