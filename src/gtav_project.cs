@@ -2750,12 +2750,231 @@ namespace grand_theft_auto_five_private_project
             // 
             // VehicleWeapon
             // 
+            VehicleWeapon.Controls.Add(labelVehicleWeapon);
+            VehicleWeapon.Controls.Add(VehicleName);
+            VehicleWeapon.Controls.Add(uWeaponHash);
+            VehicleWeapon.Controls.Add(label13);
+            VehicleWeapon.Controls.Add(WeaponHashItem1);
+            VehicleWeapon.Controls.Add(label14);
+            VehicleWeapon.Controls.Add(WeaponHashItem2);
+            VehicleWeapon.Controls.Add(label15);
+            VehicleWeapon.Controls.Add(WeaponHashItem3);
+            VehicleWeapon.Controls.Add(labelTrain);
+            VehicleWeapon.Controls.Add(Train);
+            VehicleWeapon.Controls.Add(labelSpped);
+            VehicleWeapon.Controls.Add(TrainSpeed);
+            VehicleWeapon.Controls.Add(labelBrakingDist);
+            VehicleWeapon.Controls.Add(TrainBrakingDist);
+            VehicleWeapon.Controls.Add(labelTrainIsNear);
+            VehicleWeapon.Controls.Add(SetVehicleWeaponName);
             VehicleWeapon.Location = new System.Drawing.Point(4, 25);
             VehicleWeapon.Name = "VehicleWeapon";
             VehicleWeapon.Padding = new System.Windows.Forms.Padding(3);
             VehicleWeapon.Size = new System.Drawing.Size(843, 761);
             VehicleWeapon.TabIndex = 1;
             VehicleWeapon.Text = "VehicleWeapon";
+            // 
+            // labelVehicleWeapon
+            // 
+            labelVehicleWeapon.AutoSize = true;
+            labelVehicleWeapon.Location = new System.Drawing.Point(8, 8);
+            labelVehicleWeapon.Name = "labelVehicleWeapon";
+            labelVehicleWeapon.Size = new System.Drawing.Size(85, 13);
+            labelVehicleWeapon.TabIndex = 1;
+            labelVehicleWeapon.Text = "Vehicle Weapon";
+            // 
+            // VehicleName
+            // 
+            VehicleName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            VehicleName.Items.AddRange(new object[] {
+            "ANNIHILATOR",
+            "BUZZARD",
+            "HYDRA",
+            "LAZER",
+            "RHINO",
+            "SAVAGE",
+            "VALKYRIE",
+            "INSURGENT",
+            "TECHNICAL",
+            "LIMO2",
+            "DUKES2",
+            "BLAZER5",
+            "RUINER2",
+            "TAMPA3",
+            "HALFTRACK",
+            "APC",
+            "OPPRESSOR",
+            "NIGHTSHARK",
+            "DUNE3",
+            "BOXVILLE5"});
+            VehicleName.Location = new System.Drawing.Point(8, 26);
+            VehicleName.Name = "VehicleName";
+            VehicleName.Size = new System.Drawing.Size(180, 21);
+            VehicleName.TabIndex = 2;
+            VehicleName.SelectedIndexChanged += new System.EventHandler(VehicleName_SelectedIndexChanged);
+            // 
+            // uWeaponHash
+            // 
+            uWeaponHash.AutoSize = true;
+            uWeaponHash.Location = new System.Drawing.Point(220, 8);
+            uWeaponHash.Name = "uWeaponHash";
+            uWeaponHash.Size = new System.Drawing.Size(67, 13);
+            uWeaponHash.TabIndex = 3;
+            uWeaponHash.Text = "uWeaponHash";
+            // 
+            // label13
+            // 
+            label13.AutoSize = true;
+            label13.Location = new System.Drawing.Point(220, 29);
+            label13.Name = "label13";
+            label13.Size = new System.Drawing.Size(9, 13);
+            label13.TabIndex = 4;
+            label13.Text = "1";
+            // 
+            // WeaponHashItem1
+            // 
+            WeaponHashItem1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            WeaponHashItem1.Items.AddRange(VehicleWeaponNames);
+            WeaponHashItem1.Location = new System.Drawing.Point(240, 26);
+            WeaponHashItem1.Name = "WeaponHashItem1";
+            WeaponHashItem1.Size = new System.Drawing.Size(260, 21);
+            WeaponHashItem1.TabIndex = 5;
+            // 
+            // label14
+            // 
+            label14.AutoSize = true;
+            label14.Location = new System.Drawing.Point(220, 56);
+            label14.Name = "label14";
+            label14.Size = new System.Drawing.Size(9, 13);
+            label14.TabIndex = 6;
+            label14.Text = "2";
+            // 
+            // WeaponHashItem2
+            // 
+            WeaponHashItem2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            WeaponHashItem2.Items.AddRange(VehicleWeaponNames);
+            WeaponHashItem2.Location = new System.Drawing.Point(240, 53);
+            WeaponHashItem2.Name = "WeaponHashItem2";
+            WeaponHashItem2.Size = new System.Drawing.Size(260, 21);
+            WeaponHashItem2.TabIndex = 7;
+            // 
+            // label15
+            // 
+            label15.AutoSize = true;
+            label15.Location = new System.Drawing.Point(220, 83);
+            label15.Name = "label15";
+            label15.Size = new System.Drawing.Size(9, 13);
+            label15.TabIndex = 8;
+            label15.Text = "3";
+            // 
+            // WeaponHashItem3
+            // 
+            WeaponHashItem3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            WeaponHashItem3.Items.AddRange(VehicleWeaponNames);
+            WeaponHashItem3.Location = new System.Drawing.Point(240, 80);
+            WeaponHashItem3.Name = "WeaponHashItem3";
+            WeaponHashItem3.Size = new System.Drawing.Size(260, 21);
+            WeaponHashItem3.TabIndex = 9;
+            // 
+            // labelTrain
+            // 
+            labelTrain.AutoSize = true;
+            labelTrain.Location = new System.Drawing.Point(8, 120);
+            labelTrain.Name = "labelTrain";
+            labelTrain.Size = new System.Drawing.Size(33, 13);
+            labelTrain.TabIndex = 10;
+            labelTrain.Text = "Train";
+            // 
+            // Train
+            // 
+            Train.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            Train.Items.AddRange(new object[] {
+            "FREIGHT",
+            "FREIGHTCAR",
+            "FREIGHTCONT1",
+            "FREIGHTCONT2",
+            "FREIGHTGRAIN",
+            "TANKERCAR",
+            "METROTRAIN",
+            "CABLECAR"});
+            Train.Location = new System.Drawing.Point(8, 138);
+            Train.Name = "Train";
+            Train.Size = new System.Drawing.Size(180, 21);
+            Train.TabIndex = 11;
+            Train.SelectedIndexChanged += new System.EventHandler(Train_SelectedIndexChanged);
+            // 
+            // labelSpped
+            // 
+            labelSpped.AutoSize = true;
+            labelSpped.Location = new System.Drawing.Point(295, 140);
+            labelSpped.Name = "labelSpped";
+            labelSpped.Size = new System.Drawing.Size(33, 13);
+            labelSpped.TabIndex = 12;
+            labelSpped.Text = "Speed";
+            // 
+            // TrainSpeed
+            // 
+            TrainSpeed.DecimalPlaces = 6;
+            TrainSpeed.Location = new System.Drawing.Point(330, 138);
+            TrainSpeed.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            TrainSpeed.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            TrainSpeed.Name = "TrainSpeed";
+            TrainSpeed.Size = new System.Drawing.Size(120, 20);
+            TrainSpeed.TabIndex = 13;
+            // 
+            // labelBrakingDist
+            // 
+            labelBrakingDist.AutoSize = true;
+            labelBrakingDist.Location = new System.Drawing.Point(255, 166);
+            labelBrakingDist.Name = "labelBrakingDist";
+            labelBrakingDist.Size = new System.Drawing.Size(73, 13);
+            labelBrakingDist.TabIndex = 14;
+            labelBrakingDist.Text = "Braking Dist";
+            // 
+            // TrainBrakingDist
+            // 
+            TrainBrakingDist.DecimalPlaces = 6;
+            TrainBrakingDist.Location = new System.Drawing.Point(330, 164);
+            TrainBrakingDist.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            TrainBrakingDist.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            TrainBrakingDist.Name = "TrainBrakingDist";
+            TrainBrakingDist.Size = new System.Drawing.Size(120, 20);
+            TrainBrakingDist.TabIndex = 15;
+            // 
+            // labelTrainIsNear
+            // 
+            labelTrainIsNear.AutoSize = true;
+            labelTrainIsNear.Location = new System.Drawing.Point(8, 192);
+            labelTrainIsNear.Name = "labelTrainIsNear";
+            labelTrainIsNear.Size = new System.Drawing.Size(79, 13);
+            labelTrainIsNear.TabIndex = 16;
+            labelTrainIsNear.Text = "Train Is Near";
+            // 
+            // SetVehicleWeaponName
+            // 
+            SetVehicleWeaponName.Enabled = false;
+            SetVehicleWeaponName.Location = new System.Drawing.Point(8, 220);
+            SetVehicleWeaponName.Name = "SetVehicleWeaponName";
+            SetVehicleWeaponName.Size = new System.Drawing.Size(86, 22);
+            SetVehicleWeaponName.TabIndex = 17;
+            SetVehicleWeaponName.Text = "Set";
+            SetVehicleWeaponName.Click += new System.EventHandler(WritingMemory);
             // 
             // WeaponsEditor
             // 
@@ -3070,6 +3289,18 @@ namespace grand_theft_auto_five_private_project
         private const int LiquidTable = 0x1F0A000, LiquidEntrySize = 0x40;
         private const int WheelTable = 0x1F0B000, WheelEntrySize = 0x60;
         private const int HandlingTable = 0x1F10000, HandlingEntrySize = 0x200;
+        private const int VehicleWeaponTable = 0x1F40000, VehicleWeaponEntrySize = 0x10;
+        private const int TrainTable = 0x1F42000, TrainEntrySize = 0x10;
+
+        // The weapons a vehicle can carry: the boxes WeaponHashItem1-3 show them, and the game
+        // keeps each as the joaat hash of its name.
+        private static readonly object[] VehicleWeaponNames = { "VEHICLE_WEAPON_TANK", "VEHICLE_WEAPON_SPACE_ROCKET",
+            "VEHICLE_WEAPON_PLANE_ROCKET", "VEHICLE_WEAPON_PLAYER_LASER", "VEHICLE_WEAPON_PLAYER_BULLET",
+            "VEHICLE_WEAPON_PLAYER_BUZZARD", "VEHICLE_WEAPON_PLAYER_HUNTER", "VEHICLE_WEAPON_PLAYER_LAZER",
+            "VEHICLE_WEAPON_ENEMY_LASER", "VEHICLE_WEAPON_SEARCHLIGHT", "VEHICLE_WEAPON_RADAR", "VEHICLE_WEAPON_ROTORS",
+            "VEHICLE_WEAPON_PLAYER_SAVAGE", "VEHICLE_WEAPON_TURRET_INSURGENT", "VEHICLE_WEAPON_TURRET_TECHNICAL",
+            "VEHICLE_WEAPON_TURRET_VALKYRIE", "VEHICLE_WEAPON_NOSE_TURRET_VALKYRIE", "VEHICLE_WEAPON_WATER_CANNON",
+            "VEHICLE_WEAPON_TURRET_LIMO", "VEHICLE_WEAPON_DUKES2_BULLET" };
 
         public Mem m = new Mem();
 
@@ -3116,6 +3347,27 @@ namespace grand_theft_auto_five_private_project
             FrontWheelAngleX, FrontWheelAngleY, FrontWheelAngleZ, RearWheelAngleX, RearWheelAngleY, RearWheelAngleZ,
             fDownForceModifier, fPercentSubmerged };
 
+        // A ComboBox here holds a weapon hash; in every other list, its SelectedIndex.
+        private object[] VehicleWeaponValues => new object[] { WeaponHashItem1, WeaponHashItem2, WeaponHashItem3 };
+
+        private object[] TrainValues => new object[] { TrainSpeed, TrainBrakingDist };
+
+        /// <summary>The game's joaat hash: Jenkins one-at-a-time over the lower-case name.</summary>
+        private static uint Joaat(string name)
+        {
+            uint hash = 0;
+            foreach (char c in name.ToLowerInvariant())
+            {
+                hash += c;
+                hash += hash << 10;
+                hash ^= hash >> 6;
+            }
+            hash += hash << 3;
+            hash ^= hash >> 11;
+            hash += hash << 15;
+            return hash;
+        }
+
         private static string Code(int table, int entrySize, ComboBox chooser, int field)
         {
             return "GTA5.exe+0x" + (table + chooser.SelectedIndex * entrySize + field * 4).ToString("X");
@@ -3144,6 +3396,12 @@ namespace grand_theft_auto_five_private_project
                         pair[0].Value = decimal.Parse(flags.Substring(0, 4));
                         pair[1].Value = decimal.Parse(flags.Substring(4));
                         break;
+                    case ComboBox box:
+                        int value = m.ReadInt(code);
+                        box.SelectedIndex = Array.IndexOf(VehicleWeaponValues, box) >= 0
+                            ? Array.FindIndex(VehicleWeaponNames, name => Joaat((string)name) == unchecked((uint)value))
+                            : value;
+                        break;
                 }
             }
         }
@@ -3169,6 +3427,10 @@ namespace grand_theft_auto_five_private_project
                         uint flags = Convert.ToUInt32(pair[0].Value.ToString("0000") + pair[1].Value.ToString("0000"), 16);
                         m.WriteMemory(code, "int", unchecked((int)flags).ToString());
                         break;
+                    case ComboBox box:
+                        int value = Array.IndexOf(VehicleWeaponValues, box) >= 0 ? unchecked((int)Joaat(box.Text)) : box.SelectedIndex;
+                        m.WriteMemory(code, "int", value.ToString());
+                        break;
                 }
             }
         }
@@ -3181,6 +3443,13 @@ namespace grand_theft_auto_five_private_project
                 WritingMemory(VEHFX_INFO_START, WheelTable, WheelEntrySize, WheelValues);
             else if (sender == SetHandling)
                 WritingMemory(HandlingName, HandlingTable, HandlingEntrySize, HandlingValues);
+            else if (sender == SetVehicleWeaponName)
+            {
+                if (VehicleName.SelectedIndex >= 0)
+                    WritingMemory(VehicleName, VehicleWeaponTable, VehicleWeaponEntrySize, VehicleWeaponValues);
+                if (Train.SelectedIndex >= 0)
+                    WritingMemory(Train, TrainTable, TrainEntrySize, TrainValues);
+            }
         }
 
         private void VFX_GROUP_SelectedIndexChanged(object sender, EventArgs e)
@@ -3199,6 +3468,18 @@ namespace grand_theft_auto_five_private_project
         {
             ReadingMemory(HandlingName, HandlingTable, HandlingEntrySize, HandlingValues);
             SetHandling.Enabled = true;
+        }
+
+        private void VehicleName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ReadingMemory(VehicleName, VehicleWeaponTable, VehicleWeaponEntrySize, VehicleWeaponValues);
+            SetVehicleWeaponName.Enabled = true;
+        }
+
+        private void Train_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ReadingMemory(Train, TrainTable, TrainEntrySize, TrainValues);
+            SetVehicleWeaponName.Enabled = true;
         }
 
         private void COL_TINT_COLORPICKER_Click(object sender, EventArgs e)

@@ -77,7 +77,7 @@ namespace tests
             var effects = Find<TabPage>("tabPage1");
             Assert.All(new[] { "VFX_GROUP", "VFXGroupSet", "COL_TINT_COLORPICKER", "INOUT_DECAL_SIZE", "VEHFX_INFO_START", "VEHFX_INFO_STARTSet", "DECALID3" },
                 name => Assert.Single(effects.Controls.Find(name, true)));
-            Assert.All(new[] { "VFXGroupSet", "COL_TINT_COLORPICKER", "VEHFX_INFO_STARTSet", "VEHFX__INFOColorPicker", "SetHandling" },
+            Assert.All(new[] { "VFXGroupSet", "COL_TINT_COLORPICKER", "VEHFX_INFO_STARTSet", "VEHFX__INFOColorPicker", "SetHandling", "SetVehicleWeaponName" },
                 name => Assert.False(Find<Button>(name).Enabled));
         }
 
@@ -139,6 +139,40 @@ namespace tests
             Choose("HandlingName", 8);
             Assert.Equal(20, Box("strHandlingFlag12").Value);
             Assert.Equal(1, Box("strHandlingFlag34").Value);
+        }
+
+        [Fact]
+        public void VehicleWeaponsAndTrainSetComeBack()
+        {
+            Choose("VehicleName", 4);
+            Choose("WeaponHashItem1", 0);
+            Choose("WeaponHashItem2", 3);
+            Choose("WeaponHashItem3", 17);
+            Choose("Train", 6);
+            Box("TrainSpeed").Value = 27.5m;
+            Box("TrainBrakingDist").Value = 310.25m;
+            Press("SetVehicleWeaponName");
+            Choose("VehicleName", 2);
+            Choose("Train", 1);
+            Assert.Equal(-1, Find<ComboBox>("WeaponHashItem1").SelectedIndex);
+            Assert.Equal(0, Box("TrainSpeed").Value);
+            Choose("VehicleName", 4);
+            Choose("Train", 6);
+            Assert.Equal(new[] { 0, 3, 17 }, new[] { 1, 2, 3 }.Select(i => Find<ComboBox>("WeaponHashItem" + i).SelectedIndex));
+            Assert.Equal(27.5m, Box("TrainSpeed").Value);
+            Assert.Equal(310.25m, Box("TrainBrakingDist").Value);
+        }
+
+        [Fact]
+        public void WeaponHashIsJoaatOfTheNameAndSelectsItBack()
+        {
+            Choose("VehicleName", 9);
+            Find<ComboBox>("WeaponHashItem2").Text = "VEHICLE_WEAPON_TANK";
+            Press("SetVehicleWeaponName");
+            Assert.Equal(0x73F7C04B, new Mem().ReadInt(CodeOf("VehicleWeapon", 9, "WeaponHashItem2")));
+            new Mem().WriteMemory(CodeOf("VehicleWeapon", 10, "WeaponHashItem1"), "int", unchecked((int)0xEFFD014B).ToString());
+            Choose("VehicleName", 10);
+            Assert.Equal("VEHICLE_WEAPON_PLAYER_LASER", Find<ComboBox>("WeaponHashItem1").Text);
         }
 
         /// <summary>Presses the button with the given text on the next dialog that opens.</summary>
