@@ -1466,9 +1466,9 @@ namespace grand_theft_auto_five_private_project
         /// </summary>
         private void InitializeComponentPart3()
         {
-            labelfPetrolTankVolume.Location = new System.Drawing.Point(578, 6);
+            labelfPetrolTankVolume.Location = new System.Drawing.Point(565, 6);
             labelfPetrolTankVolume.Name = "labelfPetrolTankVolume";
-            labelfPetrolTankVolume.Size = new System.Drawing.Size(114, 13);
+            labelfPetrolTankVolume.Size = new System.Drawing.Size(127, 13);
             labelfPetrolTankVolume.TabIndex = 301;
             labelfPetrolTankVolume.Text = "fPetrol Tank Volume";
             // 
@@ -1511,29 +1511,20 @@ namespace grand_theft_auto_five_private_project
             // labelfClutchRateDownShift
             // 
             labelfClutchRateDownShift.AutoSize = true;
-            labelfClutchRateDownShift.Location = new System.Drawing.Point(5, 110);
+            labelfClutchRateDownShift.Location = new System.Drawing.Point(2, 110);
             labelfClutchRateDownShift.Name = "labelfClutchRateDownShift";
-            labelfClutchRateDownShift.Size = new System.Drawing.Size(137, 13);
+            labelfClutchRateDownShift.Size = new System.Drawing.Size(153, 13);
             labelfClutchRateDownShift.TabIndex = 304;
             labelfClutchRateDownShift.Text = "fClutch Rate Down Shift";
             // 
             // labelfBrakeForce
             // 
             labelfBrakeForce.AutoSize = true;
-            labelfBrakeForce.Location = new System.Drawing.Point(69, 136);
+            labelfBrakeForce.Location = new System.Drawing.Point(60, 136);
             labelfBrakeForce.Name = "labelfBrakeForce";
-            labelfBrakeForce.Size = new System.Drawing.Size(73, 13);
+            labelfBrakeForce.Size = new System.Drawing.Size(82, 13);
             labelfBrakeForce.TabIndex = 305;
             labelfBrakeForce.Text = "fBrake Force";
-            // 
-            // labelfBrakeBiasFront
-            // 
-            labelfBrakeBiasFront.AutoSize = true;
-            labelfBrakeBiasFront.Location = new System.Drawing.Point(40, 162);
-            labelfBrakeBiasFront.Name = "labelfBrakeBiasFront";
-            labelfBrakeBiasFront.Size = new System.Drawing.Size(102, 13);
-            labelfBrakeBiasFront.TabIndex = 306;
-            labelfBrakeBiasFront.Text = "fBrake Bias Front";
             // 
             // fBrakeBiasFront
             // 
@@ -1553,14 +1544,14 @@ namespace grand_theft_auto_five_private_project
             fBrakeBiasFront.Size = new System.Drawing.Size(120, 20);
             fBrakeBiasFront.TabIndex = 307;
             // 
-            // labelfHandBrakeForce
+            // labelfBrakeBiasFront
             // 
-            labelfHandBrakeForce.AutoSize = true;
-            labelfHandBrakeForce.Location = new System.Drawing.Point(40, 188);
-            labelfHandBrakeForce.Name = "labelfHandBrakeForce";
-            labelfHandBrakeForce.Size = new System.Drawing.Size(102, 13);
-            labelfHandBrakeForce.TabIndex = 308;
-            labelfHandBrakeForce.Text = "fHand Brake Force";
+            labelfBrakeBiasFront.AutoSize = true;
+            labelfBrakeBiasFront.Location = new System.Drawing.Point(28, 162);
+            labelfBrakeBiasFront.Name = "labelfBrakeBiasFront";
+            labelfBrakeBiasFront.Size = new System.Drawing.Size(114, 13);
+            labelfBrakeBiasFront.TabIndex = 306;
+            labelfBrakeBiasFront.Text = "fBrake Bias Front";
             // 
             // fHandBrakeForce
             // 
@@ -1580,23 +1571,23 @@ namespace grand_theft_auto_five_private_project
             fHandBrakeForce.Size = new System.Drawing.Size(120, 20);
             fHandBrakeForce.TabIndex = 309;
             // 
+            // labelfHandBrakeForce
+            // 
+            labelfHandBrakeForce.AutoSize = true;
+            labelfHandBrakeForce.Location = new System.Drawing.Point(28, 188);
+            labelfHandBrakeForce.Name = "labelfHandBrakeForce";
+            labelfHandBrakeForce.Size = new System.Drawing.Size(114, 13);
+            labelfHandBrakeForce.TabIndex = 308;
+            labelfHandBrakeForce.Text = "fHand Brake Force";
+            // 
             // labelfRollCentreHeightFront
             // 
             labelfRollCentreHeightFront.AutoSize = true;
             labelfRollCentreHeightFront.Location = new System.Drawing.Point(2, 214);
             labelfRollCentreHeightFront.Name = "labelfRollCentreHeightFront";
-            labelfRollCentreHeightFront.Size = new System.Drawing.Size(149, 13);
+            labelfRollCentreHeightFront.Size = new System.Drawing.Size(166, 13);
             labelfRollCentreHeightFront.TabIndex = 310;
             labelfRollCentreHeightFront.Text = "fRoll Centre Height Front";
-            // 
-            // labelfRollCentreHeightRear
-            // 
-            labelfRollCentreHeightRear.AutoSize = true;
-            labelfRollCentreHeightRear.Location = new System.Drawing.Point(2, 240);
-            labelfRollCentreHeightRear.Name = "labelfRollCentreHeightRear";
-            labelfRollCentreHeightRear.Size = new System.Drawing.Size(143, 13);
-            labelfRollCentreHeightRear.TabIndex = 311;
-            labelfRollCentreHeightRear.Text = "fRoll Centre Height Rear";
             // 
             // fRollCentreHeightRear
             // 
@@ -1616,14 +1607,14 @@ namespace grand_theft_auto_five_private_project
             fRollCentreHeightRear.Size = new System.Drawing.Size(120, 20);
             fRollCentreHeightRear.TabIndex = 312;
             // 
-            // labelfSuspensionForce
+            // labelfRollCentreHeightRear
             // 
-            labelfSuspensionForce.AutoSize = true;
-            labelfSuspensionForce.Location = new System.Drawing.Point(304, 6);
-            labelfSuspensionForce.Name = "labelfSuspensionForce";
-            labelfSuspensionForce.Size = new System.Drawing.Size(102, 13);
-            labelfSuspensionForce.TabIndex = 313;
-            labelfSuspensionForce.Text = "fSuspension Force";
+            labelfRollCentreHeightRear.AutoSize = true;
+            labelfRollCentreHeightRear.Location = new System.Drawing.Point(2, 240);
+            labelfRollCentreHeightRear.Name = "labelfRollCentreHeightRear";
+            labelfRollCentreHeightRear.Size = new System.Drawing.Size(160, 13);
+            labelfRollCentreHeightRear.TabIndex = 311;
+            labelfRollCentreHeightRear.Text = "fRoll Centre Height Rear";
             // 
             // fSuspensionForce
             // 
@@ -1643,14 +1634,14 @@ namespace grand_theft_auto_five_private_project
             fSuspensionForce.Size = new System.Drawing.Size(120, 20);
             fSuspensionForce.TabIndex = 314;
             // 
-            // labelfSuspensionCompDamp
+            // labelfSuspensionForce
             // 
-            labelfSuspensionCompDamp.AutoSize = true;
-            labelfSuspensionCompDamp.Location = new System.Drawing.Point(281, 32);
-            labelfSuspensionCompDamp.Name = "labelfSuspensionCompDamp";
-            labelfSuspensionCompDamp.Size = new System.Drawing.Size(125, 13);
-            labelfSuspensionCompDamp.TabIndex = 315;
-            labelfSuspensionCompDamp.Text = "fSuspension Comp Damp";
+            labelfSuspensionForce.AutoSize = true;
+            labelfSuspensionForce.Location = new System.Drawing.Point(292, 6);
+            labelfSuspensionForce.Name = "labelfSuspensionForce";
+            labelfSuspensionForce.Size = new System.Drawing.Size(114, 13);
+            labelfSuspensionForce.TabIndex = 313;
+            labelfSuspensionForce.Text = "fSuspension Force";
             // 
             // fSuspensionCompDamp
             // 
@@ -1670,14 +1661,14 @@ namespace grand_theft_auto_five_private_project
             fSuspensionCompDamp.Size = new System.Drawing.Size(120, 20);
             fSuspensionCompDamp.TabIndex = 316;
             // 
-            // labelfSuspensionReboundDamp
+            // labelfSuspensionCompDamp
             // 
-            labelfSuspensionReboundDamp.AutoSize = true;
-            labelfSuspensionReboundDamp.Location = new System.Drawing.Point(263, 58);
-            labelfSuspensionReboundDamp.Name = "labelfSuspensionReboundDamp";
-            labelfSuspensionReboundDamp.Size = new System.Drawing.Size(143, 13);
-            labelfSuspensionReboundDamp.TabIndex = 317;
-            labelfSuspensionReboundDamp.Text = "fSuspension Rebound Damp";
+            labelfSuspensionCompDamp.AutoSize = true;
+            labelfSuspensionCompDamp.Location = new System.Drawing.Point(266, 32);
+            labelfSuspensionCompDamp.Name = "labelfSuspensionCompDamp";
+            labelfSuspensionCompDamp.Size = new System.Drawing.Size(140, 13);
+            labelfSuspensionCompDamp.TabIndex = 315;
+            labelfSuspensionCompDamp.Text = "fSuspension Comp Damp";
             // 
             // fSuspensionReboundDamp
             // 
@@ -1696,6 +1687,15 @@ namespace grand_theft_auto_five_private_project
             fSuspensionReboundDamp.Name = "fSuspensionReboundDamp";
             fSuspensionReboundDamp.Size = new System.Drawing.Size(120, 20);
             fSuspensionReboundDamp.TabIndex = 318;
+            // 
+            // labelfSuspensionReboundDamp
+            // 
+            labelfSuspensionReboundDamp.AutoSize = true;
+            labelfSuspensionReboundDamp.Location = new System.Drawing.Point(246, 58);
+            labelfSuspensionReboundDamp.Name = "labelfSuspensionReboundDamp";
+            labelfSuspensionReboundDamp.Size = new System.Drawing.Size(160, 13);
+            labelfSuspensionReboundDamp.TabIndex = 317;
+            labelfSuspensionReboundDamp.Text = "fSuspension Rebound Damp";
             // 
             // fSuspensionUpperLimit
             // 
@@ -1769,15 +1769,6 @@ namespace grand_theft_auto_five_private_project
             fSuspensionBiasFront.Size = new System.Drawing.Size(120, 20);
             fSuspensionBiasFront.TabIndex = 322;
             // 
-            // labelfAntiRollBarForce
-            // 
-            labelfAntiRollBarForce.AutoSize = true;
-            labelfAntiRollBarForce.Location = new System.Drawing.Point(286, 188);
-            labelfAntiRollBarForce.Name = "labelfAntiRollBarForce";
-            labelfAntiRollBarForce.Size = new System.Drawing.Size(120, 13);
-            labelfAntiRollBarForce.TabIndex = 323;
-            labelfAntiRollBarForce.Text = "fAnti Roll Bar Force";
-            // 
             // fAntiRollBarForce
             // 
             fAntiRollBarForce.DecimalPlaces = 6;
@@ -1796,14 +1787,14 @@ namespace grand_theft_auto_five_private_project
             fAntiRollBarForce.Size = new System.Drawing.Size(120, 20);
             fAntiRollBarForce.TabIndex = 324;
             // 
-            // labelfAntiRollBarBiasFront
+            // labelfAntiRollBarForce
             // 
-            labelfAntiRollBarBiasFront.AutoSize = true;
-            labelfAntiRollBarBiasFront.Location = new System.Drawing.Point(257, 214);
-            labelfAntiRollBarBiasFront.Name = "labelfAntiRollBarBiasFront";
-            labelfAntiRollBarBiasFront.Size = new System.Drawing.Size(149, 13);
-            labelfAntiRollBarBiasFront.TabIndex = 325;
-            labelfAntiRollBarBiasFront.Text = "fAnti Roll Bar Bias Front";
+            labelfAntiRollBarForce.AutoSize = true;
+            labelfAntiRollBarForce.Location = new System.Drawing.Point(272, 188);
+            labelfAntiRollBarForce.Name = "labelfAntiRollBarForce";
+            labelfAntiRollBarForce.Size = new System.Drawing.Size(134, 13);
+            labelfAntiRollBarForce.TabIndex = 323;
+            labelfAntiRollBarForce.Text = "fAnti Roll Bar Force";
             // 
             // fAntiRollBarBiasFront
             // 
@@ -1823,14 +1814,14 @@ namespace grand_theft_auto_five_private_project
             fAntiRollBarBiasFront.Size = new System.Drawing.Size(120, 20);
             fAntiRollBarBiasFront.TabIndex = 326;
             // 
-            // labelfOilVolume
+            // labelfAntiRollBarBiasFront
             // 
-            labelfOilVolume.AutoSize = true;
-            labelfOilVolume.Location = new System.Drawing.Point(625, 32);
-            labelfOilVolume.Name = "labelfOilVolume";
-            labelfOilVolume.Size = new System.Drawing.Size(67, 13);
-            labelfOilVolume.TabIndex = 327;
-            labelfOilVolume.Text = "fOil Volume";
+            labelfAntiRollBarBiasFront.AutoSize = true;
+            labelfAntiRollBarBiasFront.Location = new System.Drawing.Point(240, 214);
+            labelfAntiRollBarBiasFront.Name = "labelfAntiRollBarBiasFront";
+            labelfAntiRollBarBiasFront.Size = new System.Drawing.Size(166, 13);
+            labelfAntiRollBarBiasFront.TabIndex = 325;
+            labelfAntiRollBarBiasFront.Text = "fAnti Roll Bar Bias Front";
             // 
             // fOilVolume
             // 
@@ -1850,14 +1841,14 @@ namespace grand_theft_auto_five_private_project
             fOilVolume.Size = new System.Drawing.Size(120, 20);
             fOilVolume.TabIndex = 328;
             // 
-            // labelfTractionCurveMax
+            // labelfOilVolume
             // 
-            labelfTractionCurveMax.AutoSize = true;
-            labelfTractionCurveMax.Location = new System.Drawing.Point(578, 58);
-            labelfTractionCurveMax.Name = "labelfTractionCurveMax";
-            labelfTractionCurveMax.Size = new System.Drawing.Size(114, 13);
-            labelfTractionCurveMax.TabIndex = 329;
-            labelfTractionCurveMax.Text = "fTraction Curve Max";
+            labelfOilVolume.AutoSize = true;
+            labelfOilVolume.Location = new System.Drawing.Point(617, 32);
+            labelfOilVolume.Name = "labelfOilVolume";
+            labelfOilVolume.Size = new System.Drawing.Size(75, 13);
+            labelfOilVolume.TabIndex = 327;
+            labelfOilVolume.Text = "fOil Volume";
             // 
             // fTractionCurveMax
             // 
@@ -1877,41 +1868,41 @@ namespace grand_theft_auto_five_private_project
             fTractionCurveMax.Size = new System.Drawing.Size(120, 20);
             fTractionCurveMax.TabIndex = 330;
             // 
+            // labelfTractionCurveMax
+            // 
+            labelfTractionCurveMax.AutoSize = true;
+            labelfTractionCurveMax.Location = new System.Drawing.Point(565, 58);
+            labelfTractionCurveMax.Name = "labelfTractionCurveMax";
+            labelfTractionCurveMax.Size = new System.Drawing.Size(127, 13);
+            labelfTractionCurveMax.TabIndex = 329;
+            labelfTractionCurveMax.Text = "fTraction Curve Max";
+            // 
             // labelfTractionCurveMin
             // 
             labelfTractionCurveMin.AutoSize = true;
-            labelfTractionCurveMin.Location = new System.Drawing.Point(578, 84);
+            labelfTractionCurveMin.Location = new System.Drawing.Point(565, 84);
             labelfTractionCurveMin.Name = "labelfTractionCurveMin";
-            labelfTractionCurveMin.Size = new System.Drawing.Size(114, 13);
+            labelfTractionCurveMin.Size = new System.Drawing.Size(127, 13);
             labelfTractionCurveMin.TabIndex = 331;
             labelfTractionCurveMin.Text = "fTraction Curve Min";
             // 
             // labelfTractionCurveLateral
             // 
             labelfTractionCurveLateral.AutoSize = true;
-            labelfTractionCurveLateral.Location = new System.Drawing.Point(555, 110);
+            labelfTractionCurveLateral.Location = new System.Drawing.Point(539, 110);
             labelfTractionCurveLateral.Name = "labelfTractionCurveLateral";
-            labelfTractionCurveLateral.Size = new System.Drawing.Size(137, 13);
+            labelfTractionCurveLateral.Size = new System.Drawing.Size(153, 13);
             labelfTractionCurveLateral.TabIndex = 332;
             labelfTractionCurveLateral.Text = "fTraction Curve Lateral";
             // 
             // labelfTractionSpringDeltaMax
             // 
             labelfTractionSpringDeltaMax.AutoSize = true;
-            labelfTractionSpringDeltaMax.Location = new System.Drawing.Point(538, 136);
+            labelfTractionSpringDeltaMax.Location = new System.Drawing.Point(519, 136);
             labelfTractionSpringDeltaMax.Name = "labelfTractionSpringDeltaMax";
-            labelfTractionSpringDeltaMax.Size = new System.Drawing.Size(154, 13);
+            labelfTractionSpringDeltaMax.Size = new System.Drawing.Size(173, 13);
             labelfTractionSpringDeltaMax.TabIndex = 333;
             labelfTractionSpringDeltaMax.Text = "fTraction Spring Delta Max";
-            // 
-            // labelfLowSpeedTractionLossMult
-            // 
-            labelfLowSpeedTractionLossMult.AutoSize = true;
-            labelfLowSpeedTractionLossMult.Location = new System.Drawing.Point(520, 162);
-            labelfLowSpeedTractionLossMult.Name = "labelfLowSpeedTractionLossMult";
-            labelfLowSpeedTractionLossMult.Size = new System.Drawing.Size(172, 13);
-            labelfLowSpeedTractionLossMult.TabIndex = 334;
-            labelfLowSpeedTractionLossMult.Text = "fLow Speed Traction Loss Mult";
             // 
             // fLowSpeedTractionLossMult
             // 
@@ -1931,6 +1922,15 @@ namespace grand_theft_auto_five_private_project
             fLowSpeedTractionLossMult.Size = new System.Drawing.Size(120, 20);
             fLowSpeedTractionLossMult.TabIndex = 335;
             // 
+            // labelfLowSpeedTractionLossMult
+            // 
+            labelfLowSpeedTractionLossMult.AutoSize = true;
+            labelfLowSpeedTractionLossMult.Location = new System.Drawing.Point(500, 162);
+            labelfLowSpeedTractionLossMult.Name = "labelfLowSpeedTractionLossMult";
+            labelfLowSpeedTractionLossMult.Size = new System.Drawing.Size(192, 13);
+            labelfLowSpeedTractionLossMult.TabIndex = 334;
+            labelfLowSpeedTractionLossMult.Text = "fLow Speed Traction Loss Mult";
+            // 
             // fCamberStiffnesss
             // 
             fCamberStiffnesss.DecimalPlaces = 6;
@@ -1948,15 +1948,6 @@ namespace grand_theft_auto_five_private_project
             fCamberStiffnesss.Name = "fCamberStiffnesss";
             fCamberStiffnesss.Size = new System.Drawing.Size(120, 20);
             fCamberStiffnesss.TabIndex = 336;
-            // 
-            // labelfTractionBiasFront
-            // 
-            labelfTractionBiasFront.AutoSize = true;
-            labelfTractionBiasFront.Location = new System.Drawing.Point(572, 214);
-            labelfTractionBiasFront.Name = "labelfTractionBiasFront";
-            labelfTractionBiasFront.Size = new System.Drawing.Size(120, 13);
-            labelfTractionBiasFront.TabIndex = 337;
-            labelfTractionBiasFront.Text = "fTraction Bias Front";
             // 
             // fTractionBiasFront
             // 
@@ -1976,12 +1967,21 @@ namespace grand_theft_auto_five_private_project
             fTractionBiasFront.Size = new System.Drawing.Size(120, 20);
             fTractionBiasFront.TabIndex = 338;
             // 
+            // labelfTractionBiasFront
+            // 
+            labelfTractionBiasFront.AutoSize = true;
+            labelfTractionBiasFront.Location = new System.Drawing.Point(558, 214);
+            labelfTractionBiasFront.Name = "labelfTractionBiasFront";
+            labelfTractionBiasFront.Size = new System.Drawing.Size(134, 13);
+            labelfTractionBiasFront.TabIndex = 337;
+            labelfTractionBiasFront.Text = "fTraction Bias Front";
+            // 
             // labelfTractionLossMult
             // 
             labelfTractionLossMult.AutoSize = true;
-            labelfTractionLossMult.Location = new System.Drawing.Point(578, 240);
+            labelfTractionLossMult.Location = new System.Drawing.Point(565, 240);
             labelfTractionLossMult.Name = "labelfTractionLossMult";
-            labelfTractionLossMult.Size = new System.Drawing.Size(114, 13);
+            labelfTractionLossMult.Size = new System.Drawing.Size(127, 13);
             labelfTractionLossMult.TabIndex = 339;
             labelfTractionLossMult.Text = "fTraction Loss Mult";
             // 
@@ -1990,20 +1990,20 @@ namespace grand_theft_auto_five_private_project
             panel9.Controls.Add(labelHandlingName);
             panel9.Controls.Add(HandlingName);
             panel9.Controls.Add(labelFullVehicleName);
-            panel9.Controls.Add(labelfMass);
             panel9.Controls.Add(fMass);
-            panel9.Controls.Add(labelfInitialDragCoeff);
+            panel9.Controls.Add(labelfMass);
             panel9.Controls.Add(fInitialDragCoeff);
-            panel9.Controls.Add(labelnMonetaryValue);
+            panel9.Controls.Add(labelfInitialDragCoeff);
             panel9.Controls.Add(nMonetaryValue);
-            panel9.Controls.Add(labelfCollisionDamageMult);
+            panel9.Controls.Add(labelnMonetaryValue);
             panel9.Controls.Add(fCollisionDamageMult);
-            panel9.Controls.Add(labelfWeaponDamageMult);
+            panel9.Controls.Add(labelfCollisionDamageMult);
             panel9.Controls.Add(fWeaponDamageMult);
-            panel9.Controls.Add(labelfDeformationDamageMult);
+            panel9.Controls.Add(labelfWeaponDamageMult);
             panel9.Controls.Add(fDeformationDamageMult);
-            panel9.Controls.Add(labelfEngineDamageMult);
+            panel9.Controls.Add(labelfDeformationDamageMult);
             panel9.Controls.Add(fEngineDamageMult);
+            panel9.Controls.Add(labelfEngineDamageMult);
             panel9.Dock = System.Windows.Forms.DockStyle.Top;
             panel9.Location = new System.Drawing.Point(3, 3);
             panel9.Name = "panel9";
@@ -2015,7 +2015,7 @@ namespace grand_theft_auto_five_private_project
             labelHandlingName.AutoSize = true;
             labelHandlingName.Location = new System.Drawing.Point(8, 8);
             labelHandlingName.Name = "labelHandlingName";
-            labelHandlingName.Size = new System.Drawing.Size(79, 13);
+            labelHandlingName.Size = new System.Drawing.Size(88, 13);
             labelHandlingName.TabIndex = 1;
             labelHandlingName.Text = "Handling Name";
             // 
@@ -2124,18 +2124,9 @@ namespace grand_theft_auto_five_private_project
             labelFullVehicleName.AutoSize = true;
             labelFullVehicleName.Location = new System.Drawing.Point(8, 56);
             labelFullVehicleName.Name = "labelFullVehicleName";
-            labelFullVehicleName.Size = new System.Drawing.Size(102, 13);
+            labelFullVehicleName.Size = new System.Drawing.Size(114, 13);
             labelFullVehicleName.TabIndex = 3;
             labelFullVehicleName.Text = "Full Vehicle Name";
-            // 
-            // labelfMass
-            // 
-            labelfMass.AutoSize = true;
-            labelfMass.Location = new System.Drawing.Point(373, 6);
-            labelfMass.Name = "labelfMass";
-            labelfMass.Size = new System.Drawing.Size(33, 13);
-            labelfMass.TabIndex = 4;
-            labelfMass.Text = "fMass";
             // 
             // fMass
             // 
@@ -2155,14 +2146,14 @@ namespace grand_theft_auto_five_private_project
             fMass.Size = new System.Drawing.Size(120, 20);
             fMass.TabIndex = 5;
             // 
-            // labelfInitialDragCoeff
+            // labelfMass
             // 
-            labelfInitialDragCoeff.AutoSize = true;
-            labelfInitialDragCoeff.Location = new System.Drawing.Point(292, 32);
-            labelfInitialDragCoeff.Name = "labelfInitialDragCoeff";
-            labelfInitialDragCoeff.Size = new System.Drawing.Size(114, 13);
-            labelfInitialDragCoeff.TabIndex = 6;
-            labelfInitialDragCoeff.Text = "fInitial Drag Coeff";
+            labelfMass.AutoSize = true;
+            labelfMass.Location = new System.Drawing.Point(370, 6);
+            labelfMass.Name = "labelfMass";
+            labelfMass.Size = new System.Drawing.Size(36, 13);
+            labelfMass.TabIndex = 4;
+            labelfMass.Text = "fMass";
             // 
             // fInitialDragCoeff
             // 
@@ -2182,14 +2173,14 @@ namespace grand_theft_auto_five_private_project
             fInitialDragCoeff.Size = new System.Drawing.Size(120, 20);
             fInitialDragCoeff.TabIndex = 7;
             // 
-            // labelnMonetaryValue
+            // labelfInitialDragCoeff
             // 
-            labelnMonetaryValue.AutoSize = true;
-            labelnMonetaryValue.Location = new System.Drawing.Point(315, 58);
-            labelnMonetaryValue.Name = "labelnMonetaryValue";
-            labelnMonetaryValue.Size = new System.Drawing.Size(91, 13);
-            labelnMonetaryValue.TabIndex = 8;
-            labelnMonetaryValue.Text = "nMonetary Value";
+            labelfInitialDragCoeff.AutoSize = true;
+            labelfInitialDragCoeff.Location = new System.Drawing.Point(279, 32);
+            labelfInitialDragCoeff.Name = "labelfInitialDragCoeff";
+            labelfInitialDragCoeff.Size = new System.Drawing.Size(127, 13);
+            labelfInitialDragCoeff.TabIndex = 6;
+            labelfInitialDragCoeff.Text = "fInitial Drag Coeff";
             // 
             // nMonetaryValue
             // 
@@ -2203,14 +2194,14 @@ namespace grand_theft_auto_five_private_project
             nMonetaryValue.Size = new System.Drawing.Size(120, 20);
             nMonetaryValue.TabIndex = 9;
             // 
-            // labelfCollisionDamageMult
+            // labelnMonetaryValue
             // 
-            labelfCollisionDamageMult.AutoSize = true;
-            labelfCollisionDamageMult.Location = new System.Drawing.Point(561, 6);
-            labelfCollisionDamageMult.Name = "labelfCollisionDamageMult";
-            labelfCollisionDamageMult.Size = new System.Drawing.Size(131, 13);
-            labelfCollisionDamageMult.TabIndex = 10;
-            labelfCollisionDamageMult.Text = "fCollision Damage Mult";
+            labelnMonetaryValue.AutoSize = true;
+            labelnMonetaryValue.Location = new System.Drawing.Point(305, 58);
+            labelnMonetaryValue.Name = "labelnMonetaryValue";
+            labelnMonetaryValue.Size = new System.Drawing.Size(101, 13);
+            labelnMonetaryValue.TabIndex = 8;
+            labelnMonetaryValue.Text = "nMonetary Value";
             // 
             // fCollisionDamageMult
             // 
@@ -2230,14 +2221,14 @@ namespace grand_theft_auto_five_private_project
             fCollisionDamageMult.Size = new System.Drawing.Size(120, 20);
             fCollisionDamageMult.TabIndex = 11;
             // 
-            // labelfWeaponDamageMult
+            // labelfCollisionDamageMult
             // 
-            labelfWeaponDamageMult.AutoSize = true;
-            labelfWeaponDamageMult.Location = new System.Drawing.Point(578, 32);
-            labelfWeaponDamageMult.Name = "labelfWeaponDamageMult";
-            labelfWeaponDamageMult.Size = new System.Drawing.Size(114, 13);
-            labelfWeaponDamageMult.TabIndex = 12;
-            labelfWeaponDamageMult.Text = "fWeapon Damage Mult";
+            labelfCollisionDamageMult.AutoSize = true;
+            labelfCollisionDamageMult.Location = new System.Drawing.Point(545, 6);
+            labelfCollisionDamageMult.Name = "labelfCollisionDamageMult";
+            labelfCollisionDamageMult.Size = new System.Drawing.Size(147, 13);
+            labelfCollisionDamageMult.TabIndex = 10;
+            labelfCollisionDamageMult.Text = "fCollision Damage Mult";
             // 
             // fWeaponDamageMult
             // 
@@ -2257,14 +2248,14 @@ namespace grand_theft_auto_five_private_project
             fWeaponDamageMult.Size = new System.Drawing.Size(120, 20);
             fWeaponDamageMult.TabIndex = 13;
             // 
-            // labelfDeformationDamageMult
+            // labelfWeaponDamageMult
             // 
-            labelfDeformationDamageMult.AutoSize = true;
-            labelfDeformationDamageMult.Location = new System.Drawing.Point(549, 58);
-            labelfDeformationDamageMult.Name = "labelfDeformationDamageMult";
-            labelfDeformationDamageMult.Size = new System.Drawing.Size(143, 13);
-            labelfDeformationDamageMult.TabIndex = 14;
-            labelfDeformationDamageMult.Text = "fDeformation Damage Mult";
+            labelfWeaponDamageMult.AutoSize = true;
+            labelfWeaponDamageMult.Location = new System.Drawing.Point(565, 32);
+            labelfWeaponDamageMult.Name = "labelfWeaponDamageMult";
+            labelfWeaponDamageMult.Size = new System.Drawing.Size(127, 13);
+            labelfWeaponDamageMult.TabIndex = 12;
+            labelfWeaponDamageMult.Text = "fWeapon Damage Mult";
             // 
             // fDeformationDamageMult
             // 
@@ -2284,14 +2275,14 @@ namespace grand_theft_auto_five_private_project
             fDeformationDamageMult.Size = new System.Drawing.Size(120, 20);
             fDeformationDamageMult.TabIndex = 15;
             // 
-            // labelfEngineDamageMult
+            // labelfDeformationDamageMult
             // 
-            labelfEngineDamageMult.AutoSize = true;
-            labelfEngineDamageMult.Location = new System.Drawing.Point(578, 84);
-            labelfEngineDamageMult.Name = "labelfEngineDamageMult";
-            labelfEngineDamageMult.Size = new System.Drawing.Size(114, 13);
-            labelfEngineDamageMult.TabIndex = 16;
-            labelfEngineDamageMult.Text = "fEngine Damage Mult";
+            labelfDeformationDamageMult.AutoSize = true;
+            labelfDeformationDamageMult.Location = new System.Drawing.Point(532, 58);
+            labelfDeformationDamageMult.Name = "labelfDeformationDamageMult";
+            labelfDeformationDamageMult.Size = new System.Drawing.Size(160, 13);
+            labelfDeformationDamageMult.TabIndex = 14;
+            labelfDeformationDamageMult.Text = "fDeformation Damage Mult";
             // 
             // fEngineDamageMult
             // 
@@ -2310,6 +2301,15 @@ namespace grand_theft_auto_five_private_project
             fEngineDamageMult.Name = "fEngineDamageMult";
             fEngineDamageMult.Size = new System.Drawing.Size(120, 20);
             fEngineDamageMult.TabIndex = 17;
+            // 
+            // labelfEngineDamageMult
+            // 
+            labelfEngineDamageMult.AutoSize = true;
+            labelfEngineDamageMult.Location = new System.Drawing.Point(565, 84);
+            labelfEngineDamageMult.Name = "labelfEngineDamageMult";
+            labelfEngineDamageMult.Size = new System.Drawing.Size(127, 13);
+            labelfEngineDamageMult.TabIndex = 16;
+            labelfEngineDamageMult.Text = "fEngine Damage Mult";
             // 
             // panel1
             // 
@@ -2336,10 +2336,10 @@ namespace grand_theft_auto_five_private_project
             panel1.Controls.Add(RearWheelAngleX);
             panel1.Controls.Add(RearWheelAngleY);
             panel1.Controls.Add(RearWheelAngleZ);
-            panel1.Controls.Add(labelfDownForceModifier);
             panel1.Controls.Add(fDownForceModifier);
-            panel1.Controls.Add(labelfPercentSubmerged);
+            panel1.Controls.Add(labelfDownForceModifier);
             panel1.Controls.Add(fPercentSubmerged);
+            panel1.Controls.Add(labelfPercentSubmerged);
             panel1.Location = new System.Drawing.Point(416, 581);
             panel1.Name = "panel1";
             panel1.Size = new System.Drawing.Size(424, 177);
@@ -2350,7 +2350,7 @@ namespace grand_theft_auto_five_private_project
             X.AutoSize = true;
             X.Location = new System.Drawing.Point(185, 2);
             X.Name = "X";
-            X.Size = new System.Drawing.Size(9, 13);
+            X.Size = new System.Drawing.Size(10, 13);
             X.TabIndex = 1;
             X.Text = "X";
             // 
@@ -2359,7 +2359,7 @@ namespace grand_theft_auto_five_private_project
             Y.AutoSize = true;
             Y.Location = new System.Drawing.Point(275, 2);
             Y.Name = "Y";
-            Y.Size = new System.Drawing.Size(9, 13);
+            Y.Size = new System.Drawing.Size(10, 13);
             Y.TabIndex = 2;
             Y.Text = "Y";
             // 
@@ -2368,7 +2368,7 @@ namespace grand_theft_auto_five_private_project
             Z.AutoSize = true;
             Z.Location = new System.Drawing.Point(365, 2);
             Z.Name = "Z";
-            Z.Size = new System.Drawing.Size(9, 13);
+            Z.Size = new System.Drawing.Size(10, 13);
             Z.TabIndex = 3;
             Z.Text = "Z";
             // 
@@ -2377,7 +2377,7 @@ namespace grand_theft_auto_five_private_project
             labelvecCentreOfMassOffset.AutoSize = true;
             labelvecCentreOfMassOffset.Location = new System.Drawing.Point(4, 18);
             labelvecCentreOfMassOffset.Name = "labelvecCentreOfMassOffset";
-            labelvecCentreOfMassOffset.Size = new System.Drawing.Size(143, 13);
+            labelvecCentreOfMassOffset.Size = new System.Drawing.Size(160, 13);
             labelvecCentreOfMassOffset.TabIndex = 4;
             labelvecCentreOfMassOffset.Text = "vecCentre Of Mass Offset";
             // 
@@ -2440,7 +2440,7 @@ namespace grand_theft_auto_five_private_project
             labelvecInertiaMultiplier.AutoSize = true;
             labelvecInertiaMultiplier.Location = new System.Drawing.Point(4, 40);
             labelvecInertiaMultiplier.Name = "labelvecInertiaMultiplier";
-            labelvecInertiaMultiplier.Size = new System.Drawing.Size(125, 13);
+            labelvecInertiaMultiplier.Size = new System.Drawing.Size(140, 13);
             labelvecInertiaMultiplier.TabIndex = 8;
             labelvecInertiaMultiplier.Text = "vecInertia Multiplier";
             // 
@@ -2503,7 +2503,7 @@ namespace grand_theft_auto_five_private_project
             labelfSeatOffsetDist.AutoSize = true;
             labelfSeatOffsetDist.Location = new System.Drawing.Point(4, 62);
             labelfSeatOffsetDist.Name = "labelfSeatOffsetDist";
-            labelfSeatOffsetDist.Size = new System.Drawing.Size(102, 13);
+            labelfSeatOffsetDist.Size = new System.Drawing.Size(114, 13);
             labelfSeatOffsetDist.TabIndex = 12;
             labelfSeatOffsetDist.Text = "fSeat Offset Dist";
             // 
@@ -2566,7 +2566,7 @@ namespace grand_theft_auto_five_private_project
             labelFrontWheelAngle.AutoSize = true;
             labelFrontWheelAngle.Location = new System.Drawing.Point(4, 84);
             labelFrontWheelAngle.Name = "labelFrontWheelAngle";
-            labelFrontWheelAngle.Size = new System.Drawing.Size(102, 13);
+            labelFrontWheelAngle.Size = new System.Drawing.Size(114, 13);
             labelFrontWheelAngle.TabIndex = 16;
             labelFrontWheelAngle.Text = "Front Wheel Angle";
             // 
@@ -2629,7 +2629,7 @@ namespace grand_theft_auto_five_private_project
             labeRearWheelAngle.AutoSize = true;
             labeRearWheelAngle.Location = new System.Drawing.Point(4, 106);
             labeRearWheelAngle.Name = "labeRearWheelAngle";
-            labeRearWheelAngle.Size = new System.Drawing.Size(96, 13);
+            labeRearWheelAngle.Size = new System.Drawing.Size(108, 13);
             labeRearWheelAngle.TabIndex = 20;
             labeRearWheelAngle.Text = "Rear Wheel Angle";
             // 
@@ -2687,15 +2687,6 @@ namespace grand_theft_auto_five_private_project
             RearWheelAngleZ.Size = new System.Drawing.Size(85, 20);
             RearWheelAngleZ.TabIndex = 23;
             // 
-            // labelfDownForceModifier
-            // 
-            labelfDownForceModifier.AutoSize = true;
-            labelfDownForceModifier.Location = new System.Drawing.Point(28, 128);
-            labelfDownForceModifier.Name = "labelfDownForceModifier";
-            labelfDownForceModifier.Size = new System.Drawing.Size(120, 13);
-            labelfDownForceModifier.TabIndex = 24;
-            labelfDownForceModifier.Text = "fDown Force Modifier";
-            // 
             // fDownForceModifier
             // 
             fDownForceModifier.DecimalPlaces = 6;
@@ -2714,14 +2705,14 @@ namespace grand_theft_auto_five_private_project
             fDownForceModifier.Size = new System.Drawing.Size(85, 20);
             fDownForceModifier.TabIndex = 25;
             // 
-            // labelfPercentSubmerged
+            // labelfDownForceModifier
             // 
-            labelfPercentSubmerged.AutoSize = true;
-            labelfPercentSubmerged.Location = new System.Drawing.Point(40, 152);
-            labelfPercentSubmerged.Name = "labelfPercentSubmerged";
-            labelfPercentSubmerged.Size = new System.Drawing.Size(108, 13);
-            labelfPercentSubmerged.TabIndex = 26;
-            labelfPercentSubmerged.Text = "fPercent Submerged";
+            labelfDownForceModifier.AutoSize = true;
+            labelfDownForceModifier.Location = new System.Drawing.Point(14, 128);
+            labelfDownForceModifier.Name = "labelfDownForceModifier";
+            labelfDownForceModifier.Size = new System.Drawing.Size(134, 13);
+            labelfDownForceModifier.TabIndex = 24;
+            labelfDownForceModifier.Text = "fDown Force Modifier";
             // 
             // fPercentSubmerged
             // 
@@ -2740,6 +2731,15 @@ namespace grand_theft_auto_five_private_project
             fPercentSubmerged.Name = "fPercentSubmerged";
             fPercentSubmerged.Size = new System.Drawing.Size(85, 20);
             fPercentSubmerged.TabIndex = 27;
+            // 
+            // labelfPercentSubmerged
+            // 
+            labelfPercentSubmerged.AutoSize = true;
+            labelfPercentSubmerged.Location = new System.Drawing.Point(27, 152);
+            labelfPercentSubmerged.Name = "labelfPercentSubmerged";
+            labelfPercentSubmerged.Size = new System.Drawing.Size(121, 13);
+            labelfPercentSubmerged.TabIndex = 26;
+            labelfPercentSubmerged.Text = "fPercent Submerged";
         }
 
         /// <summary>
@@ -2779,7 +2779,7 @@ namespace grand_theft_auto_five_private_project
             labelVehicleWeapon.AutoSize = true;
             labelVehicleWeapon.Location = new System.Drawing.Point(8, 8);
             labelVehicleWeapon.Name = "labelVehicleWeapon";
-            labelVehicleWeapon.Size = new System.Drawing.Size(85, 13);
+            labelVehicleWeapon.Size = new System.Drawing.Size(95, 13);
             labelVehicleWeapon.TabIndex = 1;
             labelVehicleWeapon.Text = "Vehicle Weapon";
             // 
@@ -2818,7 +2818,7 @@ namespace grand_theft_auto_five_private_project
             uWeaponHash.AutoSize = true;
             uWeaponHash.Location = new System.Drawing.Point(220, 8);
             uWeaponHash.Name = "uWeaponHash";
-            uWeaponHash.Size = new System.Drawing.Size(67, 13);
+            uWeaponHash.Size = new System.Drawing.Size(75, 13);
             uWeaponHash.TabIndex = 3;
             uWeaponHash.Text = "uWeaponHash";
             // 
@@ -2827,7 +2827,7 @@ namespace grand_theft_auto_five_private_project
             label13.AutoSize = true;
             label13.Location = new System.Drawing.Point(220, 29);
             label13.Name = "label13";
-            label13.Size = new System.Drawing.Size(9, 13);
+            label13.Size = new System.Drawing.Size(10, 13);
             label13.TabIndex = 4;
             label13.Text = "1";
             // 
@@ -2845,7 +2845,7 @@ namespace grand_theft_auto_five_private_project
             label14.AutoSize = true;
             label14.Location = new System.Drawing.Point(220, 56);
             label14.Name = "label14";
-            label14.Size = new System.Drawing.Size(9, 13);
+            label14.Size = new System.Drawing.Size(10, 13);
             label14.TabIndex = 6;
             label14.Text = "2";
             // 
@@ -2863,7 +2863,7 @@ namespace grand_theft_auto_five_private_project
             label15.AutoSize = true;
             label15.Location = new System.Drawing.Point(220, 83);
             label15.Name = "label15";
-            label15.Size = new System.Drawing.Size(9, 13);
+            label15.Size = new System.Drawing.Size(10, 13);
             label15.TabIndex = 8;
             label15.Text = "3";
             // 
@@ -2881,7 +2881,7 @@ namespace grand_theft_auto_five_private_project
             labelTrain.AutoSize = true;
             labelTrain.Location = new System.Drawing.Point(8, 120);
             labelTrain.Name = "labelTrain";
-            labelTrain.Size = new System.Drawing.Size(33, 13);
+            labelTrain.Size = new System.Drawing.Size(36, 13);
             labelTrain.TabIndex = 10;
             labelTrain.Text = "Train";
             // 
@@ -2906,9 +2906,9 @@ namespace grand_theft_auto_five_private_project
             // labelSpped
             // 
             labelSpped.AutoSize = true;
-            labelSpped.Location = new System.Drawing.Point(295, 140);
+            labelSpped.Location = new System.Drawing.Point(292, 140);
             labelSpped.Name = "labelSpped";
-            labelSpped.Size = new System.Drawing.Size(33, 13);
+            labelSpped.Size = new System.Drawing.Size(36, 13);
             labelSpped.TabIndex = 12;
             labelSpped.Text = "Speed";
             // 
@@ -2933,9 +2933,9 @@ namespace grand_theft_auto_five_private_project
             // labelBrakingDist
             // 
             labelBrakingDist.AutoSize = true;
-            labelBrakingDist.Location = new System.Drawing.Point(255, 166);
+            labelBrakingDist.Location = new System.Drawing.Point(246, 166);
             labelBrakingDist.Name = "labelBrakingDist";
-            labelBrakingDist.Size = new System.Drawing.Size(73, 13);
+            labelBrakingDist.Size = new System.Drawing.Size(82, 13);
             labelBrakingDist.TabIndex = 14;
             labelBrakingDist.Text = "Braking Dist";
             // 
@@ -2962,7 +2962,7 @@ namespace grand_theft_auto_five_private_project
             labelTrainIsNear.AutoSize = true;
             labelTrainIsNear.Location = new System.Drawing.Point(8, 192);
             labelTrainIsNear.Name = "labelTrainIsNear";
-            labelTrainIsNear.Size = new System.Drawing.Size(79, 13);
+            labelTrainIsNear.Size = new System.Drawing.Size(88, 13);
             labelTrainIsNear.TabIndex = 16;
             labelTrainIsNear.Text = "Train Is Near";
             // 
@@ -2988,17 +2988,1061 @@ namespace grand_theft_auto_five_private_project
             // 
             // panel2
             // 
+            panel2.Controls.Add(labelCurrentWeaponName);
+            panel2.Controls.Add(CurrentWeapon);
+            panel2.Controls.Add(labelWeaponName);
+            panel2.Controls.Add(SetWeaponModificication);
+            panel2.Controls.Add(Damage);
+            panel2.Controls.Add(labelDamage);
+            panel2.Controls.Add(Force);
+            panel2.Controls.Add(labelForce);
+            panel2.Controls.Add(Speed);
+            panel2.Controls.Add(labelSpeed);
+            panel2.Controls.Add(ClipSize);
+            panel2.Controls.Add(labelClipSize);
+            panel2.Controls.Add(AccuracySpread);
+            panel2.Controls.Add(labelAccuracySpread);
+            panel2.Controls.Add(ForecHitPed);
+            panel2.Controls.Add(labelForceHitPed);
+            panel2.Controls.Add(ForceHitVehicle);
+            panel2.Controls.Add(labelForceHitVehicle);
+            panel2.Controls.Add(ForceHitFlyingHeli);
+            panel2.Controls.Add(labelForceHitFlyinHeli);
+            panel2.Controls.Add(WeaponRange);
+            panel2.Controls.Add(labelWeaponRange);
+            panel2.Controls.Add(LockOnRange);
+            panel2.Controls.Add(labelLockOnRange);
+            panel2.Controls.Add(Penetration);
+            panel2.Controls.Add(labelPenetration);
+            panel2.Controls.Add(BulletInBatch);
+            panel2.Controls.Add(labelBulletInBatch);
+            panel2.Controls.Add(BulletsPerAnimLoop);
+            panel2.Controls.Add(labelBulletsPerAnimLoop);
+            panel2.Controls.Add(AnimReloadRate);
+            panel2.Controls.Add(labelAnimReloadRate);
+            panel2.Controls.Add(TimeBetweenShots);
+            panel2.Controls.Add(labelTimeBetweenShots);
+            panel2.Controls.Add(VehicleReloadTime);
+            panel2.Controls.Add(labelVehicleReloadTime);
+            panel2.Controls.Add(labelDamageType);
+            panel2.Controls.Add(DamageType);
+            panel2.Controls.Add(labelFireType);
+            panel2.Controls.Add(FireType);
+            panel2.Controls.Add(labelAmmoInfo);
+            panel2.Controls.Add(AmmoInfo);
+            panel2.Controls.Add(labelEplosionDefault);
+            panel2.Controls.Add(ExplosionDefault);
+            panel2.Controls.Add(labelExplosionHitCar);
+            panel2.Controls.Add(ExplosionHitCar);
+            panel2.Controls.Add(labelExplosionHitTruck);
+            panel2.Controls.Add(ExplosionHitTruck);
+            panel2.Controls.Add(labelExplosionHitBike);
+            panel2.Controls.Add(ExplosionHitBike);
+            panel2.Controls.Add(labelExplosionHitBoat);
+            panel2.Controls.Add(ExplosionHitBoat);
+            panel2.Controls.Add(labelExplosionHitPlane);
+            panel2.Controls.Add(ExplosionHitPlane);
+            panel2.Controls.Add(labelTimeLeftBetweenShotsWhereShouldFireIsCached);
             panel2.Location = new System.Drawing.Point(3, 3);
             panel2.Name = "panel2";
             panel2.Size = new System.Drawing.Size(851, 285);
             panel2.TabIndex = 0;
             // 
+            // labelCurrentWeaponName
+            // 
+            labelCurrentWeaponName.AutoSize = true;
+            labelCurrentWeaponName.Location = new System.Drawing.Point(8, 10);
+            labelCurrentWeaponName.Name = "labelCurrentWeaponName";
+            labelCurrentWeaponName.Size = new System.Drawing.Size(127, 13);
+            labelCurrentWeaponName.TabIndex = 1;
+            labelCurrentWeaponName.Text = "Current Weapon Name";
+            // 
+            // CurrentWeapon
+            // 
+            CurrentWeapon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            CurrentWeapon.Items.AddRange(new object[] {
+            "WEAPON_KNIFE",
+            "WEAPON_NIGHTSTICK",
+            "WEAPON_HAMMER",
+            "WEAPON_BAT",
+            "WEAPON_GOLFCLUB",
+            "WEAPON_CROWBAR",
+            "WEAPON_PISTOL",
+            "WEAPON_COMBATPISTOL",
+            "WEAPON_APPISTOL",
+            "WEAPON_PISTOL50",
+            "WEAPON_MICROSMG",
+            "WEAPON_SMG",
+            "WEAPON_ASSAULTSMG",
+            "WEAPON_ASSAULTRIFLE",
+            "WEAPON_CARBINERIFLE",
+            "WEAPON_ADVANCEDRIFLE",
+            "WEAPON_MG",
+            "WEAPON_COMBATMG",
+            "WEAPON_PUMPSHOTGUN",
+            "WEAPON_SAWNOFFSHOTGUN",
+            "WEAPON_ASSAULTSHOTGUN",
+            "WEAPON_BULLPUPSHOTGUN",
+            "WEAPON_STUNGUN",
+            "WEAPON_SNIPERRIFLE",
+            "WEAPON_HEAVYSNIPER",
+            "WEAPON_GRENADELAUNCHER",
+            "WEAPON_GRENADELAUNCHER_SMOKE",
+            "WEAPON_RPG",
+            "WEAPON_MINIGUN",
+            "WEAPON_GRENADE",
+            "WEAPON_STICKYBOMB",
+            "WEAPON_SMOKEGRENADE",
+            "WEAPON_BZGAS",
+            "WEAPON_MOLOTOV",
+            "WEAPON_FIREEXTINGUISHER",
+            "WEAPON_PETROLCAN",
+            "WEAPON_BALL",
+            "WEAPON_FLARE"});
+            CurrentWeapon.Location = new System.Drawing.Point(140, 8);
+            CurrentWeapon.Name = "CurrentWeapon";
+            CurrentWeapon.Size = new System.Drawing.Size(220, 21);
+            CurrentWeapon.TabIndex = 2;
+            CurrentWeapon.SelectedIndexChanged += new System.EventHandler(CurrentWeapon_SelectedIndexChanged);
+            // 
+            // labelWeaponName
+            // 
+            labelWeaponName.AutoSize = true;
+            labelWeaponName.Location = new System.Drawing.Point(380, 10);
+            labelWeaponName.Name = "labelWeaponName";
+            labelWeaponName.Size = new System.Drawing.Size(75, 13);
+            labelWeaponName.TabIndex = 3;
+            labelWeaponName.Text = "Weapon Name";
+            // 
+            // SetWeaponModificication
+            // 
+            SetWeaponModificication.Enabled = false;
+            SetWeaponModificication.Location = new System.Drawing.Point(672, 8);
+            SetWeaponModificication.Name = "SetWeaponModificication";
+            SetWeaponModificication.Size = new System.Drawing.Size(86, 22);
+            SetWeaponModificication.TabIndex = 4;
+            SetWeaponModificication.Text = "Set";
+            SetWeaponModificication.Click += new System.EventHandler(WritingMemory);
+            // 
+            // Damage
+            // 
+            Damage.DecimalPlaces = 6;
+            Damage.Location = new System.Drawing.Point(140, 44);
+            Damage.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            Damage.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            Damage.Name = "Damage";
+            Damage.Size = new System.Drawing.Size(110, 20);
+            Damage.TabIndex = 6;
+            // 
+            // labelDamage
+            // 
+            labelDamage.AutoSize = true;
+            labelDamage.Location = new System.Drawing.Point(95, 46);
+            labelDamage.Name = "labelDamage";
+            labelDamage.Size = new System.Drawing.Size(43, 13);
+            labelDamage.TabIndex = 5;
+            labelDamage.Text = "Damage";
+            // 
+            // Force
+            // 
+            Force.DecimalPlaces = 6;
+            Force.Location = new System.Drawing.Point(140, 70);
+            Force.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            Force.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            Force.Name = "Force";
+            Force.Size = new System.Drawing.Size(110, 20);
+            Force.TabIndex = 8;
+            // 
+            // labelForce
+            // 
+            labelForce.AutoSize = true;
+            labelForce.Location = new System.Drawing.Point(102, 72);
+            labelForce.Name = "labelForce";
+            labelForce.Size = new System.Drawing.Size(36, 13);
+            labelForce.TabIndex = 7;
+            labelForce.Text = "Force";
+            // 
+            // Speed
+            // 
+            Speed.DecimalPlaces = 6;
+            Speed.Location = new System.Drawing.Point(140, 96);
+            Speed.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            Speed.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            Speed.Name = "Speed";
+            Speed.Size = new System.Drawing.Size(110, 20);
+            Speed.TabIndex = 10;
+            // 
+            // labelSpeed
+            // 
+            labelSpeed.AutoSize = true;
+            labelSpeed.Location = new System.Drawing.Point(102, 98);
+            labelSpeed.Name = "labelSpeed";
+            labelSpeed.Size = new System.Drawing.Size(36, 13);
+            labelSpeed.TabIndex = 9;
+            labelSpeed.Text = "Speed";
+            // 
+            // ClipSize
+            // 
+            ClipSize.Location = new System.Drawing.Point(140, 122);
+            ClipSize.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            ClipSize.Name = "ClipSize";
+            ClipSize.Size = new System.Drawing.Size(110, 20);
+            ClipSize.TabIndex = 12;
+            // 
+            // labelClipSize
+            // 
+            labelClipSize.AutoSize = true;
+            labelClipSize.Location = new System.Drawing.Point(76, 124);
+            labelClipSize.Name = "labelClipSize";
+            labelClipSize.Size = new System.Drawing.Size(62, 13);
+            labelClipSize.TabIndex = 11;
+            labelClipSize.Text = "Clip Size";
+            // 
+            // AccuracySpread
+            // 
+            AccuracySpread.DecimalPlaces = 6;
+            AccuracySpread.Location = new System.Drawing.Point(140, 148);
+            AccuracySpread.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            AccuracySpread.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            AccuracySpread.Name = "AccuracySpread";
+            AccuracySpread.Size = new System.Drawing.Size(110, 20);
+            AccuracySpread.TabIndex = 14;
+            // 
+            // labelAccuracySpread
+            // 
+            labelAccuracySpread.AutoSize = true;
+            labelAccuracySpread.Location = new System.Drawing.Point(37, 150);
+            labelAccuracySpread.Name = "labelAccuracySpread";
+            labelAccuracySpread.Size = new System.Drawing.Size(101, 13);
+            labelAccuracySpread.TabIndex = 13;
+            labelAccuracySpread.Text = "Accuracy Spread";
+            // 
+            // ForecHitPed
+            // 
+            ForecHitPed.DecimalPlaces = 6;
+            ForecHitPed.Location = new System.Drawing.Point(140, 174);
+            ForecHitPed.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            ForecHitPed.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            ForecHitPed.Name = "ForecHitPed";
+            ForecHitPed.Size = new System.Drawing.Size(110, 20);
+            ForecHitPed.TabIndex = 16;
+            // 
+            // labelForceHitPed
+            // 
+            labelForceHitPed.AutoSize = true;
+            labelForceHitPed.Location = new System.Drawing.Point(50, 176);
+            labelForceHitPed.Name = "labelForceHitPed";
+            labelForceHitPed.Size = new System.Drawing.Size(88, 13);
+            labelForceHitPed.TabIndex = 15;
+            labelForceHitPed.Text = "Force Hit Ped";
+            // 
+            // ForceHitVehicle
+            // 
+            ForceHitVehicle.DecimalPlaces = 6;
+            ForceHitVehicle.Location = new System.Drawing.Point(140, 200);
+            ForceHitVehicle.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            ForceHitVehicle.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            ForceHitVehicle.Name = "ForceHitVehicle";
+            ForceHitVehicle.Size = new System.Drawing.Size(110, 20);
+            ForceHitVehicle.TabIndex = 18;
+            // 
+            // labelForceHitVehicle
+            // 
+            labelForceHitVehicle.AutoSize = true;
+            labelForceHitVehicle.Location = new System.Drawing.Point(24, 202);
+            labelForceHitVehicle.Name = "labelForceHitVehicle";
+            labelForceHitVehicle.Size = new System.Drawing.Size(114, 13);
+            labelForceHitVehicle.TabIndex = 17;
+            labelForceHitVehicle.Text = "Force Hit Vehicle";
+            // 
+            // ForceHitFlyingHeli
+            // 
+            ForceHitFlyingHeli.DecimalPlaces = 6;
+            ForceHitFlyingHeli.Location = new System.Drawing.Point(140, 226);
+            ForceHitFlyingHeli.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            ForceHitFlyingHeli.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            ForceHitFlyingHeli.Name = "ForceHitFlyingHeli";
+            ForceHitFlyingHeli.Size = new System.Drawing.Size(110, 20);
+            ForceHitFlyingHeli.TabIndex = 20;
+            // 
+            // labelForceHitFlyinHeli
+            // 
+            labelForceHitFlyinHeli.AutoSize = true;
+            labelForceHitFlyinHeli.Location = new System.Drawing.Point(2, 228);
+            labelForceHitFlyinHeli.Name = "labelForceHitFlyinHeli";
+            labelForceHitFlyinHeli.Size = new System.Drawing.Size(140, 13);
+            labelForceHitFlyinHeli.TabIndex = 19;
+            labelForceHitFlyinHeli.Text = "Force Hit Flying Heli";
+            // 
+            // WeaponRange
+            // 
+            WeaponRange.DecimalPlaces = 6;
+            WeaponRange.Location = new System.Drawing.Point(412, 44);
+            WeaponRange.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            WeaponRange.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            WeaponRange.Name = "WeaponRange";
+            WeaponRange.Size = new System.Drawing.Size(110, 20);
+            WeaponRange.TabIndex = 22;
+            // 
+            // labelWeaponRange
+            // 
+            labelWeaponRange.AutoSize = true;
+            labelWeaponRange.Location = new System.Drawing.Point(328, 46);
+            labelWeaponRange.Name = "labelWeaponRange";
+            labelWeaponRange.Size = new System.Drawing.Size(82, 13);
+            labelWeaponRange.TabIndex = 21;
+            labelWeaponRange.Text = "Weapon Range";
+            // 
+            // LockOnRange
+            // 
+            LockOnRange.DecimalPlaces = 6;
+            LockOnRange.Location = new System.Drawing.Point(412, 70);
+            LockOnRange.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            LockOnRange.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            LockOnRange.Name = "LockOnRange";
+            LockOnRange.Size = new System.Drawing.Size(110, 20);
+            LockOnRange.TabIndex = 24;
+            // 
+            // labelLockOnRange
+            // 
+            labelLockOnRange.AutoSize = true;
+            labelLockOnRange.Location = new System.Drawing.Point(322, 72);
+            labelLockOnRange.Name = "labelLockOnRange";
+            labelLockOnRange.Size = new System.Drawing.Size(88, 13);
+            labelLockOnRange.TabIndex = 23;
+            labelLockOnRange.Text = "Lock On Range";
+            // 
+            // Penetration
+            // 
+            Penetration.DecimalPlaces = 6;
+            Penetration.Location = new System.Drawing.Point(412, 96);
+            Penetration.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            Penetration.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            Penetration.Name = "Penetration";
+            Penetration.Size = new System.Drawing.Size(110, 20);
+            Penetration.TabIndex = 26;
+            // 
+            // labelPenetration
+            // 
+            labelPenetration.AutoSize = true;
+            labelPenetration.Location = new System.Drawing.Point(335, 98);
+            labelPenetration.Name = "labelPenetration";
+            labelPenetration.Size = new System.Drawing.Size(75, 13);
+            labelPenetration.TabIndex = 25;
+            labelPenetration.Text = "Penetration";
+            // 
+            // BulletInBatch
+            // 
+            BulletInBatch.Location = new System.Drawing.Point(412, 122);
+            BulletInBatch.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            BulletInBatch.Name = "BulletInBatch";
+            BulletInBatch.Size = new System.Drawing.Size(110, 20);
+            BulletInBatch.TabIndex = 28;
+            // 
+            // labelBulletInBatch
+            // 
+            labelBulletInBatch.AutoSize = true;
+            labelBulletInBatch.Location = new System.Drawing.Point(309, 124);
+            labelBulletInBatch.Name = "labelBulletInBatch";
+            labelBulletInBatch.Size = new System.Drawing.Size(101, 13);
+            labelBulletInBatch.TabIndex = 27;
+            labelBulletInBatch.Text = "Bullet In Batch";
+            // 
+            // BulletsPerAnimLoop
+            // 
+            BulletsPerAnimLoop.Location = new System.Drawing.Point(412, 148);
+            BulletsPerAnimLoop.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            BulletsPerAnimLoop.Name = "BulletsPerAnimLoop";
+            BulletsPerAnimLoop.Size = new System.Drawing.Size(110, 20);
+            BulletsPerAnimLoop.TabIndex = 30;
+            // 
+            // labelBulletsPerAnimLoop
+            // 
+            labelBulletsPerAnimLoop.AutoSize = true;
+            labelBulletsPerAnimLoop.Location = new System.Drawing.Point(270, 150);
+            labelBulletsPerAnimLoop.Name = "labelBulletsPerAnimLoop";
+            labelBulletsPerAnimLoop.Size = new System.Drawing.Size(140, 13);
+            labelBulletsPerAnimLoop.TabIndex = 29;
+            labelBulletsPerAnimLoop.Text = "Bullets Per Anim Loop";
+            // 
+            // AnimReloadRate
+            // 
+            AnimReloadRate.DecimalPlaces = 6;
+            AnimReloadRate.Location = new System.Drawing.Point(412, 174);
+            AnimReloadRate.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            AnimReloadRate.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            AnimReloadRate.Name = "AnimReloadRate";
+            AnimReloadRate.Size = new System.Drawing.Size(110, 20);
+            AnimReloadRate.TabIndex = 32;
+            // 
+            // labelAnimReloadRate
+            // 
+            labelAnimReloadRate.AutoSize = true;
+            labelAnimReloadRate.Location = new System.Drawing.Point(302, 176);
+            labelAnimReloadRate.Name = "labelAnimReloadRate";
+            labelAnimReloadRate.Size = new System.Drawing.Size(108, 13);
+            labelAnimReloadRate.TabIndex = 31;
+            labelAnimReloadRate.Text = "Anim Reload Rate";
+            // 
+            // TimeBetweenShots
+            // 
+            TimeBetweenShots.DecimalPlaces = 6;
+            TimeBetweenShots.Location = new System.Drawing.Point(412, 200);
+            TimeBetweenShots.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            TimeBetweenShots.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            TimeBetweenShots.Name = "TimeBetweenShots";
+            TimeBetweenShots.Size = new System.Drawing.Size(110, 20);
+            TimeBetweenShots.TabIndex = 34;
+            // 
+            // labelTimeBetweenShots
+            // 
+            labelTimeBetweenShots.AutoSize = true;
+            labelTimeBetweenShots.Location = new System.Drawing.Point(289, 202);
+            labelTimeBetweenShots.Name = "labelTimeBetweenShots";
+            labelTimeBetweenShots.Size = new System.Drawing.Size(121, 13);
+            labelTimeBetweenShots.TabIndex = 33;
+            labelTimeBetweenShots.Text = "Time Between Shots";
+            // 
+            // VehicleReloadTime
+            // 
+            VehicleReloadTime.DecimalPlaces = 6;
+            VehicleReloadTime.Location = new System.Drawing.Point(412, 226);
+            VehicleReloadTime.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            VehicleReloadTime.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            VehicleReloadTime.Name = "VehicleReloadTime";
+            VehicleReloadTime.Size = new System.Drawing.Size(110, 20);
+            VehicleReloadTime.TabIndex = 36;
+            // 
+            // labelVehicleReloadTime
+            // 
+            labelVehicleReloadTime.AutoSize = true;
+            labelVehicleReloadTime.Location = new System.Drawing.Point(283, 228);
+            labelVehicleReloadTime.Name = "labelVehicleReloadTime";
+            labelVehicleReloadTime.Size = new System.Drawing.Size(127, 13);
+            labelVehicleReloadTime.TabIndex = 35;
+            labelVehicleReloadTime.Text = "Vehicle Reload Time";
+            // 
+            // labelDamageType
+            // 
+            labelDamageType.AutoSize = true;
+            labelDamageType.Location = new System.Drawing.Point(595, 46);
+            labelDamageType.Name = "labelDamageType";
+            labelDamageType.Size = new System.Drawing.Size(75, 13);
+            labelDamageType.TabIndex = 37;
+            labelDamageType.Text = "Damage Type";
+            // 
+            // DamageType
+            // 
+            DamageType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            DamageType.Items.AddRange(new object[] {
+            "UNKNOWN",
+            "NONE",
+            "MELEE",
+            "BULLET",
+            "BULLET_RUBBER",
+            "EXPLOSIVE",
+            "FIRE",
+            "COLLISION",
+            "FALL",
+            "DROWN",
+            "ELECTRIC",
+            "BARBED_WIRE",
+            "FIRE_EXTINGUISHER",
+            "SMOKE",
+            "WATER_CANNON",
+            "TRANQUILIZER"});
+            DamageType.Location = new System.Drawing.Point(672, 44);
+            DamageType.Name = "DamageType";
+            DamageType.Size = new System.Drawing.Size(170, 21);
+            DamageType.TabIndex = 38;
+            // 
+            // labelFireType
+            // 
+            labelFireType.AutoSize = true;
+            labelFireType.Location = new System.Drawing.Point(608, 72);
+            labelFireType.Name = "labelFireType";
+            labelFireType.Size = new System.Drawing.Size(62, 13);
+            labelFireType.TabIndex = 39;
+            labelFireType.Text = "Fire Type";
+            // 
+            // FireType
+            // 
+            FireType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            FireType.Items.AddRange(new object[] {
+            "NONE",
+            "MELEE",
+            "INSTANT_HIT",
+            "DELAYED_HIT",
+            "PROJECTILE",
+            "VOLUMETRIC_PARTICLE"});
+            FireType.Location = new System.Drawing.Point(672, 70);
+            FireType.Name = "FireType";
+            FireType.Size = new System.Drawing.Size(170, 21);
+            FireType.TabIndex = 40;
+            // 
+            // labelAmmoInfo
+            // 
+            labelAmmoInfo.AutoSize = true;
+            labelAmmoInfo.Location = new System.Drawing.Point(608, 98);
+            labelAmmoInfo.Name = "labelAmmoInfo";
+            labelAmmoInfo.Size = new System.Drawing.Size(62, 13);
+            labelAmmoInfo.TabIndex = 41;
+            labelAmmoInfo.Text = "Ammo Info";
+            // 
+            // AmmoInfo
+            // 
+            AmmoInfo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoInfo.Items.AddRange(AmmoNames);
+            AmmoInfo.Location = new System.Drawing.Point(672, 96);
+            AmmoInfo.Name = "AmmoInfo";
+            AmmoInfo.Size = new System.Drawing.Size(170, 21);
+            AmmoInfo.TabIndex = 42;
+            // 
+            // labelEplosionDefault
+            // 
+            labelEplosionDefault.AutoSize = true;
+            labelEplosionDefault.Location = new System.Drawing.Point(556, 124);
+            labelEplosionDefault.Name = "labelEplosionDefault";
+            labelEplosionDefault.Size = new System.Drawing.Size(114, 13);
+            labelEplosionDefault.TabIndex = 43;
+            labelEplosionDefault.Text = "Explosion Default";
+            // 
+            // ExplosionDefault
+            // 
+            ExplosionDefault.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            ExplosionDefault.Items.AddRange(ExplosionTypes);
+            ExplosionDefault.Location = new System.Drawing.Point(672, 122);
+            ExplosionDefault.Name = "ExplosionDefault";
+            ExplosionDefault.Size = new System.Drawing.Size(170, 21);
+            ExplosionDefault.TabIndex = 44;
+            // 
+            // labelExplosionHitCar
+            // 
+            labelExplosionHitCar.AutoSize = true;
+            labelExplosionHitCar.Location = new System.Drawing.Point(556, 150);
+            labelExplosionHitCar.Name = "labelExplosionHitCar";
+            labelExplosionHitCar.Size = new System.Drawing.Size(114, 13);
+            labelExplosionHitCar.TabIndex = 45;
+            labelExplosionHitCar.Text = "Explosion Hit Car";
+            // 
+            // ExplosionHitCar
+            // 
+            ExplosionHitCar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            ExplosionHitCar.Items.AddRange(ExplosionTypes);
+            ExplosionHitCar.Location = new System.Drawing.Point(672, 148);
+            ExplosionHitCar.Name = "ExplosionHitCar";
+            ExplosionHitCar.Size = new System.Drawing.Size(170, 21);
+            ExplosionHitCar.TabIndex = 46;
+            // 
+            // labelExplosionHitTruck
+            // 
+            labelExplosionHitTruck.AutoSize = true;
+            labelExplosionHitTruck.Location = new System.Drawing.Point(543, 176);
+            labelExplosionHitTruck.Name = "labelExplosionHitTruck";
+            labelExplosionHitTruck.Size = new System.Drawing.Size(127, 13);
+            labelExplosionHitTruck.TabIndex = 47;
+            labelExplosionHitTruck.Text = "Explosion Hit Truck";
+            // 
+            // ExplosionHitTruck
+            // 
+            ExplosionHitTruck.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            ExplosionHitTruck.Items.AddRange(ExplosionTypes);
+            ExplosionHitTruck.Location = new System.Drawing.Point(672, 174);
+            ExplosionHitTruck.Name = "ExplosionHitTruck";
+            ExplosionHitTruck.Size = new System.Drawing.Size(170, 21);
+            ExplosionHitTruck.TabIndex = 48;
+            // 
+            // labelExplosionHitBike
+            // 
+            labelExplosionHitBike.AutoSize = true;
+            labelExplosionHitBike.Location = new System.Drawing.Point(549, 202);
+            labelExplosionHitBike.Name = "labelExplosionHitBike";
+            labelExplosionHitBike.Size = new System.Drawing.Size(121, 13);
+            labelExplosionHitBike.TabIndex = 49;
+            labelExplosionHitBike.Text = "Explosion Hit Bike";
+            // 
+            // ExplosionHitBike
+            // 
+            ExplosionHitBike.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            ExplosionHitBike.Items.AddRange(ExplosionTypes);
+            ExplosionHitBike.Location = new System.Drawing.Point(672, 200);
+            ExplosionHitBike.Name = "ExplosionHitBike";
+            ExplosionHitBike.Size = new System.Drawing.Size(170, 21);
+            ExplosionHitBike.TabIndex = 50;
+            // 
+            // labelExplosionHitBoat
+            // 
+            labelExplosionHitBoat.AutoSize = true;
+            labelExplosionHitBoat.Location = new System.Drawing.Point(549, 228);
+            labelExplosionHitBoat.Name = "labelExplosionHitBoat";
+            labelExplosionHitBoat.Size = new System.Drawing.Size(121, 13);
+            labelExplosionHitBoat.TabIndex = 51;
+            labelExplosionHitBoat.Text = "Explosion Hit Boat";
+            // 
+            // ExplosionHitBoat
+            // 
+            ExplosionHitBoat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            ExplosionHitBoat.Items.AddRange(ExplosionTypes);
+            ExplosionHitBoat.Location = new System.Drawing.Point(672, 226);
+            ExplosionHitBoat.Name = "ExplosionHitBoat";
+            ExplosionHitBoat.Size = new System.Drawing.Size(170, 21);
+            ExplosionHitBoat.TabIndex = 52;
+            // 
+            // labelExplosionHitPlane
+            // 
+            labelExplosionHitPlane.AutoSize = true;
+            labelExplosionHitPlane.Location = new System.Drawing.Point(543, 254);
+            labelExplosionHitPlane.Name = "labelExplosionHitPlane";
+            labelExplosionHitPlane.Size = new System.Drawing.Size(127, 13);
+            labelExplosionHitPlane.TabIndex = 53;
+            labelExplosionHitPlane.Text = "Explosion Hit Plane";
+            // 
+            // ExplosionHitPlane
+            // 
+            ExplosionHitPlane.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            ExplosionHitPlane.Items.AddRange(ExplosionTypes);
+            ExplosionHitPlane.Location = new System.Drawing.Point(672, 252);
+            ExplosionHitPlane.Name = "ExplosionHitPlane";
+            ExplosionHitPlane.Size = new System.Drawing.Size(170, 21);
+            ExplosionHitPlane.TabIndex = 54;
+            // 
             // panel3
             // 
+            panel3.Controls.Add(labelAmmoType);
+            panel3.Controls.Add(AmmoType);
+            panel3.Controls.Add(SetAmmoType);
+            panel3.Controls.Add(AmmoMax);
+            panel3.Controls.Add(labelAmmoMax);
+            panel3.Controls.Add(AmmoMax50);
+            panel3.Controls.Add(labelAmmoMax50);
+            panel3.Controls.Add(AmmoMax100);
+            panel3.Controls.Add(labelAmmoMax100);
+            panel3.Controls.Add(AmmoMaxMP);
+            panel3.Controls.Add(labelAmmoMaxMP);
+            panel3.Controls.Add(AmmoMax50MP);
+            panel3.Controls.Add(labelAmmoMax50MP);
+            panel3.Controls.Add(AmmoMax100MP);
+            panel3.Controls.Add(labelAmmoMax100MP);
+            panel3.Controls.Add(labelAmmoExplosionDefault);
+            panel3.Controls.Add(AmmoExplosionDefault);
+            panel3.Controls.Add(labelAmmoExplosionHitCar);
+            panel3.Controls.Add(AmmoExplosionHitCar);
+            panel3.Controls.Add(labelAmmoExplosionHitTruck);
+            panel3.Controls.Add(AmmoExplosionHitTruck);
+            panel3.Controls.Add(labelAmmoExplosionHitBike);
+            panel3.Controls.Add(AmmoExplosionHitBike);
+            panel3.Controls.Add(labelAmmoExplosionHitBoat);
+            panel3.Controls.Add(AmmoExplosionHitBoat);
+            panel3.Controls.Add(labelAmmoExplosionHitPlane);
+            panel3.Controls.Add(AmmoExplosionHitPlane);
+            panel3.Controls.Add(labelAmmoFlag);
+            panel3.Controls.Add(AmmoFlags);
             panel3.Location = new System.Drawing.Point(3, 294);
             panel3.Name = "panel3";
             panel3.Size = new System.Drawing.Size(851, 230);
             panel3.TabIndex = 1;
+            // 
+            // labelAmmoType
+            // 
+            labelAmmoType.AutoSize = true;
+            labelAmmoType.Location = new System.Drawing.Point(8, 10);
+            labelAmmoType.Name = "labelAmmoType";
+            labelAmmoType.Size = new System.Drawing.Size(62, 13);
+            labelAmmoType.TabIndex = 1;
+            labelAmmoType.Text = "Ammo Type";
+            // 
+            // AmmoType
+            // 
+            AmmoType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoType.Items.AddRange(AmmoNames);
+            AmmoType.Location = new System.Drawing.Point(140, 8);
+            AmmoType.Name = "AmmoType";
+            AmmoType.Size = new System.Drawing.Size(220, 21);
+            AmmoType.TabIndex = 2;
+            AmmoType.SelectedIndexChanged += new System.EventHandler(AmmoType_SelectedIndexChanged);
+            // 
+            // SetAmmoType
+            // 
+            SetAmmoType.Enabled = false;
+            SetAmmoType.Location = new System.Drawing.Point(672, 8);
+            SetAmmoType.Name = "SetAmmoType";
+            SetAmmoType.Size = new System.Drawing.Size(86, 22);
+            SetAmmoType.TabIndex = 3;
+            SetAmmoType.Text = "Set";
+            SetAmmoType.Click += new System.EventHandler(WritingMemory);
+            // 
+            // AmmoMax
+            // 
+            AmmoMax.Location = new System.Drawing.Point(140, 44);
+            AmmoMax.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            AmmoMax.Name = "AmmoMax";
+            AmmoMax.Size = new System.Drawing.Size(110, 20);
+            AmmoMax.TabIndex = 5;
+            // 
+            // labelAmmoMax
+            // 
+            labelAmmoMax.AutoSize = true;
+            labelAmmoMax.Location = new System.Drawing.Point(82, 46);
+            labelAmmoMax.Name = "labelAmmoMax";
+            labelAmmoMax.Size = new System.Drawing.Size(56, 13);
+            labelAmmoMax.TabIndex = 4;
+            labelAmmoMax.Text = "Ammo Max";
+            // 
+            // AmmoMax50
+            // 
+            AmmoMax50.Location = new System.Drawing.Point(140, 70);
+            AmmoMax50.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            AmmoMax50.Name = "AmmoMax50";
+            AmmoMax50.Size = new System.Drawing.Size(110, 20);
+            AmmoMax50.TabIndex = 7;
+            // 
+            // labelAmmoMax50
+            // 
+            labelAmmoMax50.AutoSize = true;
+            labelAmmoMax50.Location = new System.Drawing.Point(63, 72);
+            labelAmmoMax50.Name = "labelAmmoMax50";
+            labelAmmoMax50.Size = new System.Drawing.Size(75, 13);
+            labelAmmoMax50.TabIndex = 6;
+            labelAmmoMax50.Text = "Ammo Max 50";
+            // 
+            // AmmoMax100
+            // 
+            AmmoMax100.Location = new System.Drawing.Point(140, 96);
+            AmmoMax100.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            AmmoMax100.Name = "AmmoMax100";
+            AmmoMax100.Size = new System.Drawing.Size(110, 20);
+            AmmoMax100.TabIndex = 9;
+            // 
+            // labelAmmoMax100
+            // 
+            labelAmmoMax100.AutoSize = true;
+            labelAmmoMax100.Location = new System.Drawing.Point(56, 98);
+            labelAmmoMax100.Name = "labelAmmoMax100";
+            labelAmmoMax100.Size = new System.Drawing.Size(82, 13);
+            labelAmmoMax100.TabIndex = 8;
+            labelAmmoMax100.Text = "Ammo Max 100";
+            // 
+            // AmmoMaxMP
+            // 
+            AmmoMaxMP.Location = new System.Drawing.Point(412, 44);
+            AmmoMaxMP.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            AmmoMaxMP.Name = "AmmoMaxMP";
+            AmmoMaxMP.Size = new System.Drawing.Size(110, 20);
+            AmmoMaxMP.TabIndex = 11;
+            // 
+            // labelAmmoMaxMP
+            // 
+            labelAmmoMaxMP.AutoSize = true;
+            labelAmmoMaxMP.Location = new System.Drawing.Point(335, 46);
+            labelAmmoMaxMP.Name = "labelAmmoMaxMP";
+            labelAmmoMaxMP.Size = new System.Drawing.Size(75, 13);
+            labelAmmoMaxMP.TabIndex = 10;
+            labelAmmoMaxMP.Text = "Ammo Max MP";
+            // 
+            // AmmoMax50MP
+            // 
+            AmmoMax50MP.Location = new System.Drawing.Point(412, 70);
+            AmmoMax50MP.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            AmmoMax50MP.Name = "AmmoMax50MP";
+            AmmoMax50MP.Size = new System.Drawing.Size(110, 20);
+            AmmoMax50MP.TabIndex = 13;
+            // 
+            // labelAmmoMax50MP
+            // 
+            labelAmmoMax50MP.AutoSize = true;
+            labelAmmoMax50MP.Location = new System.Drawing.Point(322, 72);
+            labelAmmoMax50MP.Name = "labelAmmoMax50MP";
+            labelAmmoMax50MP.Size = new System.Drawing.Size(88, 13);
+            labelAmmoMax50MP.TabIndex = 12;
+            labelAmmoMax50MP.Text = "Ammo Max 50MP";
+            // 
+            // AmmoMax100MP
+            // 
+            AmmoMax100MP.Location = new System.Drawing.Point(412, 96);
+            AmmoMax100MP.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            AmmoMax100MP.Name = "AmmoMax100MP";
+            AmmoMax100MP.Size = new System.Drawing.Size(110, 20);
+            AmmoMax100MP.TabIndex = 15;
+            // 
+            // labelAmmoMax100MP
+            // 
+            labelAmmoMax100MP.AutoSize = true;
+            labelAmmoMax100MP.Location = new System.Drawing.Point(315, 98);
+            labelAmmoMax100MP.Name = "labelAmmoMax100MP";
+            labelAmmoMax100MP.Size = new System.Drawing.Size(95, 13);
+            labelAmmoMax100MP.TabIndex = 14;
+            labelAmmoMax100MP.Text = "Ammo Max 100MP";
+            // 
+            // labelAmmoExplosionDefault
+            // 
+            labelAmmoExplosionDefault.AutoSize = true;
+            labelAmmoExplosionDefault.Location = new System.Drawing.Point(523, 46);
+            labelAmmoExplosionDefault.Name = "labelAmmoExplosionDefault";
+            labelAmmoExplosionDefault.Size = new System.Drawing.Size(147, 13);
+            labelAmmoExplosionDefault.TabIndex = 16;
+            labelAmmoExplosionDefault.Text = "Ammo Explosion Default";
+            // 
+            // AmmoExplosionDefault
+            // 
+            AmmoExplosionDefault.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoExplosionDefault.Items.AddRange(ExplosionTypes);
+            AmmoExplosionDefault.Location = new System.Drawing.Point(672, 44);
+            AmmoExplosionDefault.Name = "AmmoExplosionDefault";
+            AmmoExplosionDefault.Size = new System.Drawing.Size(170, 21);
+            AmmoExplosionDefault.TabIndex = 17;
+            // 
+            // labelAmmoExplosionHitCar
+            // 
+            labelAmmoExplosionHitCar.AutoSize = true;
+            labelAmmoExplosionHitCar.Location = new System.Drawing.Point(523, 72);
+            labelAmmoExplosionHitCar.Name = "labelAmmoExplosionHitCar";
+            labelAmmoExplosionHitCar.Size = new System.Drawing.Size(147, 13);
+            labelAmmoExplosionHitCar.TabIndex = 18;
+            labelAmmoExplosionHitCar.Text = "Ammo Explosion Hit Car";
+            // 
+            // AmmoExplosionHitCar
+            // 
+            AmmoExplosionHitCar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoExplosionHitCar.Items.AddRange(ExplosionTypes);
+            AmmoExplosionHitCar.Location = new System.Drawing.Point(672, 70);
+            AmmoExplosionHitCar.Name = "AmmoExplosionHitCar";
+            AmmoExplosionHitCar.Size = new System.Drawing.Size(170, 21);
+            AmmoExplosionHitCar.TabIndex = 19;
+            // 
+            // labelAmmoExplosionHitTruck
+            // 
+            labelAmmoExplosionHitTruck.AutoSize = true;
+            labelAmmoExplosionHitTruck.Location = new System.Drawing.Point(510, 98);
+            labelAmmoExplosionHitTruck.Name = "labelAmmoExplosionHitTruck";
+            labelAmmoExplosionHitTruck.Size = new System.Drawing.Size(160, 13);
+            labelAmmoExplosionHitTruck.TabIndex = 20;
+            labelAmmoExplosionHitTruck.Text = "Ammo Explosion Hit Truck";
+            // 
+            // AmmoExplosionHitTruck
+            // 
+            AmmoExplosionHitTruck.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoExplosionHitTruck.Items.AddRange(ExplosionTypes);
+            AmmoExplosionHitTruck.Location = new System.Drawing.Point(672, 96);
+            AmmoExplosionHitTruck.Name = "AmmoExplosionHitTruck";
+            AmmoExplosionHitTruck.Size = new System.Drawing.Size(170, 21);
+            AmmoExplosionHitTruck.TabIndex = 21;
+            // 
+            // labelAmmoExplosionHitBike
+            // 
+            labelAmmoExplosionHitBike.AutoSize = true;
+            labelAmmoExplosionHitBike.Location = new System.Drawing.Point(517, 124);
+            labelAmmoExplosionHitBike.Name = "labelAmmoExplosionHitBike";
+            labelAmmoExplosionHitBike.Size = new System.Drawing.Size(153, 13);
+            labelAmmoExplosionHitBike.TabIndex = 22;
+            labelAmmoExplosionHitBike.Text = "Ammo Explosion Hit Bike";
+            // 
+            // AmmoExplosionHitBike
+            // 
+            AmmoExplosionHitBike.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoExplosionHitBike.Items.AddRange(ExplosionTypes);
+            AmmoExplosionHitBike.Location = new System.Drawing.Point(672, 122);
+            AmmoExplosionHitBike.Name = "AmmoExplosionHitBike";
+            AmmoExplosionHitBike.Size = new System.Drawing.Size(170, 21);
+            AmmoExplosionHitBike.TabIndex = 23;
+            // 
+            // labelAmmoExplosionHitBoat
+            // 
+            labelAmmoExplosionHitBoat.AutoSize = true;
+            labelAmmoExplosionHitBoat.Location = new System.Drawing.Point(517, 150);
+            labelAmmoExplosionHitBoat.Name = "labelAmmoExplosionHitBoat";
+            labelAmmoExplosionHitBoat.Size = new System.Drawing.Size(153, 13);
+            labelAmmoExplosionHitBoat.TabIndex = 24;
+            labelAmmoExplosionHitBoat.Text = "Ammo Explosion Hit Boat";
+            // 
+            // AmmoExplosionHitBoat
+            // 
+            AmmoExplosionHitBoat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoExplosionHitBoat.Items.AddRange(ExplosionTypes);
+            AmmoExplosionHitBoat.Location = new System.Drawing.Point(672, 148);
+            AmmoExplosionHitBoat.Name = "AmmoExplosionHitBoat";
+            AmmoExplosionHitBoat.Size = new System.Drawing.Size(170, 21);
+            AmmoExplosionHitBoat.TabIndex = 25;
+            // 
+            // labelAmmoExplosionHitPlane
+            // 
+            labelAmmoExplosionHitPlane.AutoSize = true;
+            labelAmmoExplosionHitPlane.Location = new System.Drawing.Point(510, 176);
+            labelAmmoExplosionHitPlane.Name = "labelAmmoExplosionHitPlane";
+            labelAmmoExplosionHitPlane.Size = new System.Drawing.Size(160, 13);
+            labelAmmoExplosionHitPlane.TabIndex = 26;
+            labelAmmoExplosionHitPlane.Text = "Ammo Explosion Hit Plane";
+            // 
+            // AmmoExplosionHitPlane
+            // 
+            AmmoExplosionHitPlane.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoExplosionHitPlane.Items.AddRange(ExplosionTypes);
+            AmmoExplosionHitPlane.Location = new System.Drawing.Point(672, 174);
+            AmmoExplosionHitPlane.Name = "AmmoExplosionHitPlane";
+            AmmoExplosionHitPlane.Size = new System.Drawing.Size(170, 21);
+            AmmoExplosionHitPlane.TabIndex = 27;
+            // 
+            // labelAmmoFlag
+            // 
+            labelAmmoFlag.AutoSize = true;
+            labelAmmoFlag.Location = new System.Drawing.Point(601, 202);
+            labelAmmoFlag.Name = "labelAmmoFlag";
+            labelAmmoFlag.Size = new System.Drawing.Size(69, 13);
+            labelAmmoFlag.TabIndex = 28;
+            labelAmmoFlag.Text = "Ammo Flags";
+            // 
+            // AmmoFlags
+            // 
+            AmmoFlags.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            AmmoFlags.Items.AddRange(new object[] {
+            "None",
+            "InfiniteAmmo",
+            "AddSmokeOnExplosion",
+            "Fuse",
+            "FixedAfterExplosion"});
+            AmmoFlags.Location = new System.Drawing.Point(672, 200);
+            AmmoFlags.Name = "AmmoFlags";
+            AmmoFlags.Size = new System.Drawing.Size(170, 21);
+            AmmoFlags.TabIndex = 29;
         }
 
         /// <summary>
@@ -3291,6 +4335,21 @@ namespace grand_theft_auto_five_private_project
         private const int HandlingTable = 0x1F10000, HandlingEntrySize = 0x200;
         private const int VehicleWeaponTable = 0x1F40000, VehicleWeaponEntrySize = 0x10;
         private const int TrainTable = 0x1F42000, TrainEntrySize = 0x10;
+        private const int WeaponTable = 0x1F48000, WeaponEntrySize = 0x80;
+        private const int AmmoTable = 0x1F50000, AmmoEntrySize = 0x40;
+
+        // The ammo types: the chooser AmmoType and a weapon's AmmoInfo show them.
+        private static readonly object[] AmmoNames = { "AMMO_PISTOL", "AMMO_SMG", "AMMO_RIFLE", "AMMO_MG", "AMMO_SHOTGUN",
+            "AMMO_STUNGUN", "AMMO_SNIPER", "AMMO_GRENADELAUNCHER", "AMMO_GRENADELAUNCHER_SMOKE", "AMMO_RPG", "AMMO_MINIGUN",
+            "AMMO_GRENADE", "AMMO_STICKYBOMB", "AMMO_SMOKEGRENADE", "AMMO_BZGAS", "AMMO_MOLOTOV", "AMMO_FIREEXTINGUISHER",
+            "AMMO_PETROLCAN", "AMMO_BALL", "AMMO_FLARE" };
+
+        // The explosion types that the weapons' and the ammo types' explosion boxes show.
+        private static readonly object[] ExplosionTypes = { "GRENADE", "GRENADELAUNCHER", "STICKYBOMB", "MOLOTOV", "ROCKET",
+            "TANKSHELL", "HI_OCTANE", "CAR", "PLANE", "PETROL_PUMP", "BIKE", "DIR_STEAM", "DIR_FLAME", "DIR_WATER_HYDRANT",
+            "DIR_GAS_CANISTER", "BOAT", "SHIP_DESTROY", "TRUCK", "BULLET", "SMOKEGRENADELAUNCHER", "SMOKEGRENADE", "BZGAS",
+            "FLARE", "GAS_CANISTER", "EXTINGUISHER", "PROGRAMMABLEAR", "TRAIN", "BARREL", "PROPANE", "BLIMP",
+            "DIR_FLAME_EXPLODE", "TANKER", "PLANE_ROCKET", "VEHICLE_BULLET", "GAS_TANK" };
 
         // The weapons a vehicle can carry: the boxes WeaponHashItem1-3 show them, and the game
         // keeps each as the joaat hash of its name.
@@ -3351,6 +4410,15 @@ namespace grand_theft_auto_five_private_project
         private object[] VehicleWeaponValues => new object[] { WeaponHashItem1, WeaponHashItem2, WeaponHashItem3 };
 
         private object[] TrainValues => new object[] { TrainSpeed, TrainBrakingDist };
+
+        private object[] WeaponValues => new object[] { Damage, Force, Speed, ClipSize, AccuracySpread,
+            ForecHitPed, ForceHitVehicle, ForceHitFlyingHeli, WeaponRange, LockOnRange, Penetration, BulletInBatch,
+            BulletsPerAnimLoop, AnimReloadRate, TimeBetweenShots, VehicleReloadTime, DamageType, FireType, AmmoInfo,
+            ExplosionDefault, ExplosionHitCar, ExplosionHitTruck, ExplosionHitBike, ExplosionHitBoat, ExplosionHitPlane };
+
+        private object[] AmmoValues => new object[] { AmmoMax, AmmoMax50, AmmoMax100, AmmoMaxMP, AmmoMax50MP, AmmoMax100MP,
+            AmmoExplosionDefault, AmmoExplosionHitCar, AmmoExplosionHitTruck, AmmoExplosionHitBike, AmmoExplosionHitBoat,
+            AmmoExplosionHitPlane, AmmoFlags };
 
         /// <summary>The game's joaat hash: Jenkins one-at-a-time over the lower-case name.</summary>
         private static uint Joaat(string name)
@@ -3450,6 +4518,10 @@ namespace grand_theft_auto_five_private_project
                 if (Train.SelectedIndex >= 0)
                     WritingMemory(Train, TrainTable, TrainEntrySize, TrainValues);
             }
+            else if (sender == SetWeaponModificication)
+                WritingMemory(CurrentWeapon, WeaponTable, WeaponEntrySize, WeaponValues);
+            else if (sender == SetAmmoType)
+                WritingMemory(AmmoType, AmmoTable, AmmoEntrySize, AmmoValues);
         }
 
         private void VFX_GROUP_SelectedIndexChanged(object sender, EventArgs e)
@@ -3480,6 +4552,18 @@ namespace grand_theft_auto_five_private_project
         {
             ReadingMemory(Train, TrainTable, TrainEntrySize, TrainValues);
             SetVehicleWeaponName.Enabled = true;
+        }
+
+        private void CurrentWeapon_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ReadingMemory(CurrentWeapon, WeaponTable, WeaponEntrySize, WeaponValues);
+            SetWeaponModificication.Enabled = true;
+        }
+
+        private void AmmoType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ReadingMemory(AmmoType, AmmoTable, AmmoEntrySize, AmmoValues);
+            SetAmmoType.Enabled = true;
         }
 
         private void COL_TINT_COLORPICKER_Click(object sender, EventArgs e)

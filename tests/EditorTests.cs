@@ -41,6 +41,22 @@ namespace tests
             button.PerformClick();
         }
 
+        /// <summary>A value control's value: a NumericUpDown's Value, a ComboBox's SelectedIndex.</summary>
+        private decimal Value(string name)
+        {
+            var control = Find<Control>(name);
+            return control is ComboBox box ? box.SelectedIndex : ((NumericUpDown)control).Value;
+        }
+
+        private void SetValue(string name, decimal value)
+        {
+            var control = Find<Control>(name);
+            if (control is ComboBox box)
+                box.SelectedIndex = (int)value;
+            else
+                ((NumericUpDown)control).Value = value;
+        }
+
         private void Choose(string chooser, int index) => Find<ComboBox>(chooser).SelectedIndex = index;
 
         /// <summary>Sets the boxes, presses Set, chooses another entry and the first again, and checks that the values came back.</summary>
@@ -49,14 +65,14 @@ namespace tests
             Choose(chooser, entry);
             Assert.True(Find<Button>(set).Enabled);
             foreach (var (box, value) in values)
-                Box(box).Value = value;
+                SetValue(box, value);
             Press(set);
             Choose(chooser, other);
             foreach (var (box, value) in values)
-                Assert.NotEqual(value, Box(box).Value);
+                Assert.NotEqual(value, Value(box));
             Choose(chooser, entry);
             foreach (var (box, value) in values)
-                Assert.Equal(value, Box(box).Value);
+                Assert.Equal(value, Value(box));
         }
 
         /// <summary>The code string of a control's field in an entry, as the form's constants and value list for that table place it.</summary>
@@ -74,10 +90,10 @@ namespace tests
         {
             var tabs = Find<TabControl>("UltimateEditor").TabPages.Cast<TabPage>().Select(p => p.Name);
             Assert.Equal(new[] { "tabPage1", "HandlingEditor", "WeaponsEditor" }, tabs);
-            var effects = Find<TabPage>("tabPage1");
-            Assert.All(new[] { "VFX_GROUP", "VFXGroupSet", "COL_TINT_COLORPICKER", "INOUT_DECAL_SIZE", "VEHFX_INFO_START", "VEHFX_INFO_STARTSet", "DECALID3" },
-                name => Assert.Single(effects.Controls.Find(name, true)));
-            Assert.All(new[] { "VFXGroupSet", "COL_TINT_COLORPICKER", "VEHFX_INFO_STARTSet", "VEHFX__INFOColorPicker", "SetHandling", "SetVehicleWeaponName" },
+            var controls = typeof(gtav_project).GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                .Where(f => typeof(Control).IsAssignableFrom(f.FieldType)).Select(f => f.Name);
+            Assert.All(controls, name => Assert.Single(form.Controls.Find(name, true)));
+            Assert.All(new[] { "VFXGroupSet", "COL_TINT_COLORPICKER", "VEHFX_INFO_STARTSet", "VEHFX__INFOColorPicker", "SetHandling", "SetVehicleWeaponName", "SetWeaponModificication", "SetAmmoType" },
                 name => Assert.False(Find<Button>(name).Enabled));
         }
 
@@ -173,6 +189,19 @@ namespace tests
             new Mem().WriteMemory(CodeOf("VehicleWeapon", 10, "WeaponHashItem1"), "int", unchecked((int)0xEFFD014B).ToString());
             Choose("VehicleName", 10);
             Assert.Equal("VEHICLE_WEAPON_PLAYER_LASER", Find<ComboBox>("WeaponHashItem1").Text);
+        }
+
+        [Fact]
+        public void WeaponSetComesBack()
+        {
+            AssertRoundTrip("CurrentWeapon", 6, 7, "SetWeaponModificication", ("Damage", 26.5m), ("ClipSize", 12),
+                ("TimeBetweenShots", 0.25m), ("DamageType", 3), ("ExplosionHitCar", 7), ("AmmoInfo", 1));
+        }
+
+        [Fact]
+        public void AmmoSetComesBack()
+        {
+            AssertRoundTrip("AmmoType", 2, 3, "SetAmmoType", ("AmmoMax", 250), ("AmmoMaxMP", 9999), ("AmmoExplosionDefault", 4), ("AmmoFlags", 2));
         }
 
         /// <summary>Presses the button with the given text on the next dialog that opens.</summary>
