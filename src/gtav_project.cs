@@ -4361,7 +4361,7 @@ namespace grand_theft_auto_five_private_project
             "VEHICLE_WEAPON_TURRET_VALKYRIE", "VEHICLE_WEAPON_NOSE_TURRET_VALKYRIE", "VEHICLE_WEAPON_WATER_CANNON",
             "VEHICLE_WEAPON_TURRET_LIMO", "VEHICLE_WEAPON_DUKES2_BULLET" };
 
-        public Mem m = new Mem();
+        private readonly Mem m = new Mem();
 
         public gtav_project()
         {
