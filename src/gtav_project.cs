@@ -4406,8 +4406,13 @@ namespace grand_theft_auto_five_private_project
             FrontWheelAngleX, FrontWheelAngleY, FrontWheelAngleZ, RearWheelAngleX, RearWheelAngleY, RearWheelAngleZ,
             fDownForceModifier, fPercentSubmerged };
 
-        // A ComboBox here holds a weapon hash; in every other list, its SelectedIndex.
         private object[] VehicleWeaponValues => new object[] { WeaponHashItem1, WeaponHashItem2, WeaponHashItem3 };
+
+        /// <summary>A ComboBox of VehicleWeaponValues holds a weapon hash; one of any other list, its SelectedIndex.</summary>
+        private bool IsWeaponHash(ComboBox box)
+        {
+            return Array.IndexOf(VehicleWeaponValues, box) >= 0;
+        }
 
         private object[] TrainValues => new object[] { TrainSpeed, TrainBrakingDist };
 
@@ -4466,7 +4471,7 @@ namespace grand_theft_auto_five_private_project
                         break;
                     case ComboBox box:
                         int value = m.ReadInt(code);
-                        box.SelectedIndex = Array.IndexOf(VehicleWeaponValues, box) >= 0
+                        box.SelectedIndex = IsWeaponHash(box)
                             ? Array.FindIndex(VehicleWeaponNames, name => Joaat((string)name) == unchecked((uint)value))
                             : value;
                         break;
@@ -4496,7 +4501,7 @@ namespace grand_theft_auto_five_private_project
                         m.WriteMemory(code, "int", unchecked((int)flags).ToString());
                         break;
                     case ComboBox box:
-                        int value = Array.IndexOf(VehicleWeaponValues, box) >= 0 ? unchecked((int)Joaat(box.Text)) : box.SelectedIndex;
+                        int value = IsWeaponHash(box) ? unchecked((int)Joaat(box.Text)) : box.SelectedIndex;
                         m.WriteMemory(code, "int", value.ToString());
                         break;
                 }
