@@ -4500,6 +4500,9 @@ namespace grand_theft_auto_five_private_project
                         uint flags = Convert.ToUInt32(pair[0].Value.ToString("0000") + pair[1].Value.ToString("0000"), 16);
                         m.WriteMemory(code, "int", unchecked((int)flags).ToString());
                         break;
+                    case ComboBox box when box.SelectedIndex < 0:
+                        // Nothing chosen, as for a weapon that is not in the list: the game keeps its value.
+                        break;
                     case ComboBox box:
                         int value = IsWeaponHash(box) ? unchecked((int)Joaat(box.Text)) : box.SelectedIndex;
                         m.WriteMemory(code, "int", value.ToString());

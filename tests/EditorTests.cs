@@ -187,8 +187,13 @@ namespace tests
             Press("SetVehicleWeaponName");
             Assert.Equal(0x73F7C04B, new Mem().ReadInt(CodeOf("VehicleWeapon", 9, "WeaponHashItem2")));
             new Mem().WriteMemory(CodeOf("VehicleWeapon", 10, "WeaponHashItem1"), "int", unchecked((int)0xEFFD014B).ToString());
+            new Mem().WriteMemory(CodeOf("VehicleWeapon", 10, "WeaponHashItem3"), "int", "12345");
             Choose("VehicleName", 10);
             Assert.Equal("VEHICLE_WEAPON_PLAYER_LASER", Find<ComboBox>("WeaponHashItem1").Text);
+            // A weapon that is not in the list shows no name, and Set leaves it in the game.
+            Assert.Equal(-1, Find<ComboBox>("WeaponHashItem3").SelectedIndex);
+            Press("SetVehicleWeaponName");
+            Assert.Equal(12345, new Mem().ReadInt(CodeOf("VehicleWeapon", 10, "WeaponHashItem3")));
         }
 
         [Fact]
