@@ -34,15 +34,15 @@ namespace grand_theft_auto_five_private_project
             labelPRESSURE = new System.Windows.Forms.Label();
             labelSlip = new System.Windows.Forms.Label();
             label6 = new System.Windows.Forms.Label();
-            VEHFX_RBG_A = new System.Windows.Forms.NumericUpDown();
-            VEHFX__INFOColorPicker = new System.Windows.Forms.Button();
+            VEHFX_RGB_A = new System.Windows.Forms.NumericUpDown();
+            VEHFX_INFOColorPicker = new System.Windows.Forms.Button();
             VEHFX_INFO_STARTSet = new System.Windows.Forms.Button();
-            VEHFX_RBG_G = new System.Windows.Forms.NumericUpDown();
-            VEHFX_RBG_B = new System.Windows.Forms.NumericUpDown();
+            VEHFX_RGB_G = new System.Windows.Forms.NumericUpDown();
+            VEHFX_RGB_B = new System.Windows.Forms.NumericUpDown();
             label8 = new System.Windows.Forms.Label();
             VEHFX_INFO_START = new System.Windows.Forms.ComboBox();
             label9 = new System.Windows.Forms.Label();
-            VEHFX_RBG_R = new System.Windows.Forms.NumericUpDown();
+            VEHFX_RGB_R = new System.Windows.Forms.NumericUpDown();
             label7 = new System.Windows.Forms.Label();
             label5 = new System.Windows.Forms.Label();
             label4 = new System.Windows.Forms.Label();
@@ -221,7 +221,7 @@ namespace grand_theft_auto_five_private_project
             FrontWheelAngleX = new System.Windows.Forms.NumericUpDown();
             RearWheelAngleY = new System.Windows.Forms.NumericUpDown();
             RearWheelAngleZ = new System.Windows.Forms.NumericUpDown();
-            labeRearWheelAngle = new System.Windows.Forms.Label();
+            labelRearWheelAngle = new System.Windows.Forms.Label();
             FrontWheelAngleY = new System.Windows.Forms.NumericUpDown();
             FrontWheelAngleZ = new System.Windows.Forms.NumericUpDown();
             labelFrontWheelAngle = new System.Windows.Forms.Label();
@@ -301,7 +301,7 @@ namespace grand_theft_auto_five_private_project
             labelExplosionHitBike = new System.Windows.Forms.Label();
             ExplosionHitBike = new System.Windows.Forms.ComboBox();
             labelExplosionHitTruck = new System.Windows.Forms.Label();
-            SetWeaponModificication = new System.Windows.Forms.Button();
+            SetWeaponModification = new System.Windows.Forms.Button();
             DamageType = new System.Windows.Forms.ComboBox();
             ExplosionHitTruck = new System.Windows.Forms.ComboBox();
             FireType = new System.Windows.Forms.ComboBox();
@@ -315,7 +315,7 @@ namespace grand_theft_auto_five_private_project
             ClipSize = new System.Windows.Forms.NumericUpDown();
             AccuracySpread = new System.Windows.Forms.NumericUpDown();
             labelWeaponRange = new System.Windows.Forms.Label();
-            ForecHitPed = new System.Windows.Forms.NumericUpDown();
+            ForceHitPed = new System.Windows.Forms.NumericUpDown();
             WeaponRange = new System.Windows.Forms.NumericUpDown();
             ForceHitVehicle = new System.Windows.Forms.NumericUpDown();
             labelBulletsPerAnimLoop = new System.Windows.Forms.Label();
@@ -330,7 +330,7 @@ namespace grand_theft_auto_five_private_project
             labelAccuracySpread = new System.Windows.Forms.Label();
             labelCurrentWeaponName = new System.Windows.Forms.Label();
             labelForceHitPed = new System.Windows.Forms.Label();
-            labelEplosionDefault = new System.Windows.Forms.Label();
+            labelExplosionDefault = new System.Windows.Forms.Label();
             Speed = new System.Windows.Forms.NumericUpDown();
             ExplosionDefault = new System.Windows.Forms.ComboBox();
             ForceHitFlyingHeli = new System.Windows.Forms.NumericUpDown();
@@ -340,7 +340,7 @@ namespace grand_theft_auto_five_private_project
             labelDamage = new System.Windows.Forms.Label();
             labelForce = new System.Windows.Forms.Label();
             BulletInBatch = new System.Windows.Forms.NumericUpDown();
-            labelForceHitFlyinHeli = new System.Windows.Forms.Label();
+            labelForceHitFlyingHeli = new System.Windows.Forms.Label();
             Force = new System.Windows.Forms.NumericUpDown();
             labelBulletInBatch = new System.Windows.Forms.Label();
             labelVehicleReloadTime = new System.Windows.Forms.Label();
@@ -367,10 +367,10 @@ namespace grand_theft_auto_five_private_project
             ((System.ComponentModel.ISupportInitialize)(PRESSUREMIN)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(SLIPMAX)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(SLIPMIN)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_A)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_G)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_B)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_R)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RGB_A)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RGB_G)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RGB_B)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RGB_R)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(INOUT_DECAL_SIZE)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(DECAL_LIFE_WHEEL)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(DECAL_LIFE_FOOT)).BeginInit();
@@ -487,7 +487,7 @@ namespace grand_theft_auto_five_private_project
             panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(ClipSize)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(AccuracySpread)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(ForecHitPed)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(ForceHitPed)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(WeaponRange)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(ForceHitVehicle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(AnimReloadRate)).BeginInit();
@@ -787,26 +787,26 @@ namespace grand_theft_auto_five_private_project
             label6.TabIndex = 121;
             label6.Text = "A";
             // 
-            // VEHFX_RBG_A
+            // VEHFX_RGB_A
             // 
-            VEHFX_RBG_A.Hexadecimal = true;
-            VEHFX_RBG_A.Location = new System.Drawing.Point(793, 49);
-            VEHFX_RBG_A.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
-            VEHFX_RBG_A.Name = "VEHFX_RBG_A";
-            VEHFX_RBG_A.Size = new System.Drawing.Size(37, 20);
-            VEHFX_RBG_A.TabIndex = 121;
+            VEHFX_RGB_A.Hexadecimal = true;
+            VEHFX_RGB_A.Location = new System.Drawing.Point(793, 49);
+            VEHFX_RGB_A.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
+            VEHFX_RGB_A.Name = "VEHFX_RGB_A";
+            VEHFX_RGB_A.Size = new System.Drawing.Size(37, 20);
+            VEHFX_RGB_A.TabIndex = 121;
             // 
-            // VEHFX__INFOColorPicker
+            // VEHFX_INFOColorPicker
             // 
-            VEHFX__INFOColorPicker.BackColor = System.Drawing.Color.Tomato;
-            VEHFX__INFOColorPicker.Enabled = false;
-            VEHFX__INFOColorPicker.Location = new System.Drawing.Point(666, 75);
-            VEHFX__INFOColorPicker.Name = "VEHFX__INFOColorPicker";
-            VEHFX__INFOColorPicker.Size = new System.Drawing.Size(164, 25);
-            VEHFX__INFOColorPicker.TabIndex = 129;
-            VEHFX__INFOColorPicker.Text = "Pick your color";
-            VEHFX__INFOColorPicker.UseVisualStyleBackColor = false;
-            VEHFX__INFOColorPicker.Click += new System.EventHandler(VEHFX_ColorPicker_Click);
+            VEHFX_INFOColorPicker.BackColor = System.Drawing.Color.Tomato;
+            VEHFX_INFOColorPicker.Enabled = false;
+            VEHFX_INFOColorPicker.Location = new System.Drawing.Point(666, 75);
+            VEHFX_INFOColorPicker.Name = "VEHFX_INFOColorPicker";
+            VEHFX_INFOColorPicker.Size = new System.Drawing.Size(164, 25);
+            VEHFX_INFOColorPicker.TabIndex = 129;
+            VEHFX_INFOColorPicker.Text = "Pick your color";
+            VEHFX_INFOColorPicker.UseVisualStyleBackColor = false;
+            VEHFX_INFOColorPicker.Click += new System.EventHandler(VEHFX_ColorPicker_Click);
             // 
             // VEHFX_INFO_STARTSet
             // 
@@ -820,23 +820,23 @@ namespace grand_theft_auto_five_private_project
             VEHFX_INFO_STARTSet.UseVisualStyleBackColor = false;
             VEHFX_INFO_STARTSet.Click += new System.EventHandler(WritingMemory);
             // 
-            // VEHFX_RBG_G
+            // VEHFX_RGB_G
             // 
-            VEHFX_RBG_G.Hexadecimal = true;
-            VEHFX_RBG_G.Location = new System.Drawing.Point(708, 49);
-            VEHFX_RBG_G.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
-            VEHFX_RBG_G.Name = "VEHFX_RBG_G";
-            VEHFX_RBG_G.Size = new System.Drawing.Size(37, 20);
-            VEHFX_RBG_G.TabIndex = 123;
+            VEHFX_RGB_G.Hexadecimal = true;
+            VEHFX_RGB_G.Location = new System.Drawing.Point(708, 49);
+            VEHFX_RGB_G.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
+            VEHFX_RGB_G.Name = "VEHFX_RGB_G";
+            VEHFX_RGB_G.Size = new System.Drawing.Size(37, 20);
+            VEHFX_RGB_G.TabIndex = 123;
             // 
-            // VEHFX_RBG_B
+            // VEHFX_RGB_B
             // 
-            VEHFX_RBG_B.Hexadecimal = true;
-            VEHFX_RBG_B.Location = new System.Drawing.Point(750, 49);
-            VEHFX_RBG_B.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
-            VEHFX_RBG_B.Name = "VEHFX_RBG_B";
-            VEHFX_RBG_B.Size = new System.Drawing.Size(37, 20);
-            VEHFX_RBG_B.TabIndex = 125;
+            VEHFX_RGB_B.Hexadecimal = true;
+            VEHFX_RGB_B.Location = new System.Drawing.Point(750, 49);
+            VEHFX_RGB_B.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
+            VEHFX_RGB_B.Name = "VEHFX_RGB_B";
+            VEHFX_RGB_B.Size = new System.Drawing.Size(37, 20);
+            VEHFX_RGB_B.TabIndex = 125;
             // 
             // label8
             // 
@@ -868,14 +868,14 @@ namespace grand_theft_auto_five_private_project
             label9.TabIndex = 124;
             label9.Text = "G";
             // 
-            // VEHFX_RBG_R
+            // VEHFX_RGB_R
             // 
-            VEHFX_RBG_R.Hexadecimal = true;
-            VEHFX_RBG_R.Location = new System.Drawing.Point(666, 49);
-            VEHFX_RBG_R.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
-            VEHFX_RBG_R.Name = "VEHFX_RBG_R";
-            VEHFX_RBG_R.Size = new System.Drawing.Size(37, 20);
-            VEHFX_RBG_R.TabIndex = 121;
+            VEHFX_RGB_R.Hexadecimal = true;
+            VEHFX_RGB_R.Location = new System.Drawing.Point(666, 49);
+            VEHFX_RGB_R.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
+            VEHFX_RGB_R.Name = "VEHFX_RGB_R";
+            VEHFX_RGB_R.Size = new System.Drawing.Size(37, 20);
+            VEHFX_RGB_R.TabIndex = 121;
             // 
             // label7
             // 
@@ -1073,15 +1073,15 @@ namespace grand_theft_auto_five_private_project
         private System.Windows.Forms.Label labelPRESSURE;
         private System.Windows.Forms.Label labelSlip;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.NumericUpDown VEHFX_RBG_A;
-        private System.Windows.Forms.Button VEHFX__INFOColorPicker;
+        private System.Windows.Forms.NumericUpDown VEHFX_RGB_A;
+        private System.Windows.Forms.Button VEHFX_INFOColorPicker;
         private System.Windows.Forms.Button VEHFX_INFO_STARTSet;
-        private System.Windows.Forms.NumericUpDown VEHFX_RBG_G;
-        private System.Windows.Forms.NumericUpDown VEHFX_RBG_B;
+        private System.Windows.Forms.NumericUpDown VEHFX_RGB_G;
+        private System.Windows.Forms.NumericUpDown VEHFX_RGB_B;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.ComboBox VEHFX_INFO_START;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.NumericUpDown VEHFX_RBG_R;
+        private System.Windows.Forms.NumericUpDown VEHFX_RGB_R;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label4;
@@ -1260,7 +1260,7 @@ namespace grand_theft_auto_five_private_project
         private System.Windows.Forms.NumericUpDown FrontWheelAngleX;
         private System.Windows.Forms.NumericUpDown RearWheelAngleY;
         private System.Windows.Forms.NumericUpDown RearWheelAngleZ;
-        private System.Windows.Forms.Label labeRearWheelAngle;
+        private System.Windows.Forms.Label labelRearWheelAngle;
         private System.Windows.Forms.NumericUpDown FrontWheelAngleY;
         private System.Windows.Forms.NumericUpDown FrontWheelAngleZ;
         private System.Windows.Forms.Label labelFrontWheelAngle;
@@ -1340,7 +1340,7 @@ namespace grand_theft_auto_five_private_project
         private System.Windows.Forms.Label labelExplosionHitBike;
         private System.Windows.Forms.ComboBox ExplosionHitBike;
         private System.Windows.Forms.Label labelExplosionHitTruck;
-        private System.Windows.Forms.Button SetWeaponModificication;
+        private System.Windows.Forms.Button SetWeaponModification;
         private System.Windows.Forms.ComboBox DamageType;
         private System.Windows.Forms.ComboBox ExplosionHitTruck;
         private System.Windows.Forms.ComboBox FireType;
@@ -1354,7 +1354,7 @@ namespace grand_theft_auto_five_private_project
         private System.Windows.Forms.NumericUpDown ClipSize;
         private System.Windows.Forms.NumericUpDown AccuracySpread;
         private System.Windows.Forms.Label labelWeaponRange;
-        private System.Windows.Forms.NumericUpDown ForecHitPed;
+        private System.Windows.Forms.NumericUpDown ForceHitPed;
         private System.Windows.Forms.NumericUpDown WeaponRange;
         private System.Windows.Forms.NumericUpDown ForceHitVehicle;
         private System.Windows.Forms.Label labelBulletsPerAnimLoop;
@@ -1369,7 +1369,7 @@ namespace grand_theft_auto_five_private_project
         private System.Windows.Forms.Label labelAccuracySpread;
         private System.Windows.Forms.Label labelCurrentWeaponName;
         private System.Windows.Forms.Label labelForceHitPed;
-        private System.Windows.Forms.Label labelEplosionDefault;
+        private System.Windows.Forms.Label labelExplosionDefault;
         private System.Windows.Forms.NumericUpDown Speed;
         private System.Windows.Forms.ComboBox ExplosionDefault;
         private System.Windows.Forms.NumericUpDown ForceHitFlyingHeli;
@@ -1379,7 +1379,7 @@ namespace grand_theft_auto_five_private_project
         private System.Windows.Forms.Label labelDamage;
         private System.Windows.Forms.Label labelForce;
         private System.Windows.Forms.NumericUpDown BulletInBatch;
-        private System.Windows.Forms.Label labelForceHitFlyinHeli;
+        private System.Windows.Forms.Label labelForceHitFlyingHeli;
         private System.Windows.Forms.NumericUpDown Force;
         private System.Windows.Forms.Label labelBulletInBatch;
         private System.Windows.Forms.Label labelVehicleReloadTime;

@@ -2332,7 +2332,7 @@ namespace grand_theft_auto_five_private_project
             panel1.Controls.Add(FrontWheelAngleX);
             panel1.Controls.Add(FrontWheelAngleY);
             panel1.Controls.Add(FrontWheelAngleZ);
-            panel1.Controls.Add(labeRearWheelAngle);
+            panel1.Controls.Add(labelRearWheelAngle);
             panel1.Controls.Add(RearWheelAngleX);
             panel1.Controls.Add(RearWheelAngleY);
             panel1.Controls.Add(RearWheelAngleZ);
@@ -2624,14 +2624,14 @@ namespace grand_theft_auto_five_private_project
             FrontWheelAngleZ.Size = new System.Drawing.Size(85, 20);
             FrontWheelAngleZ.TabIndex = 19;
             // 
-            // labeRearWheelAngle
+            // labelRearWheelAngle
             // 
-            labeRearWheelAngle.AutoSize = true;
-            labeRearWheelAngle.Location = new System.Drawing.Point(4, 106);
-            labeRearWheelAngle.Name = "labeRearWheelAngle";
-            labeRearWheelAngle.Size = new System.Drawing.Size(108, 13);
-            labeRearWheelAngle.TabIndex = 20;
-            labeRearWheelAngle.Text = "Rear Wheel Angle";
+            labelRearWheelAngle.AutoSize = true;
+            labelRearWheelAngle.Location = new System.Drawing.Point(4, 106);
+            labelRearWheelAngle.Name = "labelRearWheelAngle";
+            labelRearWheelAngle.Size = new System.Drawing.Size(108, 13);
+            labelRearWheelAngle.TabIndex = 20;
+            labelRearWheelAngle.Text = "Rear Wheel Angle";
             // 
             // RearWheelAngleX
             // 
@@ -2991,7 +2991,7 @@ namespace grand_theft_auto_five_private_project
             panel2.Controls.Add(labelCurrentWeaponName);
             panel2.Controls.Add(CurrentWeapon);
             panel2.Controls.Add(labelWeaponName);
-            panel2.Controls.Add(SetWeaponModificication);
+            panel2.Controls.Add(SetWeaponModification);
             panel2.Controls.Add(Damage);
             panel2.Controls.Add(labelDamage);
             panel2.Controls.Add(Force);
@@ -3002,12 +3002,12 @@ namespace grand_theft_auto_five_private_project
             panel2.Controls.Add(labelClipSize);
             panel2.Controls.Add(AccuracySpread);
             panel2.Controls.Add(labelAccuracySpread);
-            panel2.Controls.Add(ForecHitPed);
+            panel2.Controls.Add(ForceHitPed);
             panel2.Controls.Add(labelForceHitPed);
             panel2.Controls.Add(ForceHitVehicle);
             panel2.Controls.Add(labelForceHitVehicle);
             panel2.Controls.Add(ForceHitFlyingHeli);
-            panel2.Controls.Add(labelForceHitFlyinHeli);
+            panel2.Controls.Add(labelForceHitFlyingHeli);
             panel2.Controls.Add(WeaponRange);
             panel2.Controls.Add(labelWeaponRange);
             panel2.Controls.Add(LockOnRange);
@@ -3030,7 +3030,7 @@ namespace grand_theft_auto_five_private_project
             panel2.Controls.Add(FireType);
             panel2.Controls.Add(labelAmmoInfo);
             panel2.Controls.Add(AmmoInfo);
-            panel2.Controls.Add(labelEplosionDefault);
+            panel2.Controls.Add(labelExplosionDefault);
             panel2.Controls.Add(ExplosionDefault);
             panel2.Controls.Add(labelExplosionHitCar);
             panel2.Controls.Add(ExplosionHitCar);
@@ -3114,15 +3114,15 @@ namespace grand_theft_auto_five_private_project
             labelWeaponName.TabIndex = 3;
             labelWeaponName.Text = "Weapon Name";
             // 
-            // SetWeaponModificication
+            // SetWeaponModification
             // 
-            SetWeaponModificication.Enabled = false;
-            SetWeaponModificication.Location = new System.Drawing.Point(672, 8);
-            SetWeaponModificication.Name = "SetWeaponModificication";
-            SetWeaponModificication.Size = new System.Drawing.Size(86, 22);
-            SetWeaponModificication.TabIndex = 4;
-            SetWeaponModificication.Text = "Set";
-            SetWeaponModificication.Click += new System.EventHandler(WritingMemory);
+            SetWeaponModification.Enabled = false;
+            SetWeaponModification.Location = new System.Drawing.Point(672, 8);
+            SetWeaponModification.Name = "SetWeaponModification";
+            SetWeaponModification.Size = new System.Drawing.Size(86, 22);
+            SetWeaponModification.TabIndex = 4;
+            SetWeaponModification.Text = "Set";
+            SetWeaponModification.Click += new System.EventHandler(WritingMemory);
             // 
             // Damage
             // 
@@ -3253,23 +3253,23 @@ namespace grand_theft_auto_five_private_project
             labelAccuracySpread.TabIndex = 13;
             labelAccuracySpread.Text = "Accuracy Spread";
             // 
-            // ForecHitPed
+            // ForceHitPed
             // 
-            ForecHitPed.DecimalPlaces = 6;
-            ForecHitPed.Location = new System.Drawing.Point(140, 174);
-            ForecHitPed.Maximum = new decimal(new int[] {
+            ForceHitPed.DecimalPlaces = 6;
+            ForceHitPed.Location = new System.Drawing.Point(140, 174);
+            ForceHitPed.Maximum = new decimal(new int[] {
             999999999,
             0,
             0,
             0});
-            ForecHitPed.Minimum = new decimal(new int[] {
+            ForceHitPed.Minimum = new decimal(new int[] {
             999999999,
             0,
             0,
             -2147483648});
-            ForecHitPed.Name = "ForecHitPed";
-            ForecHitPed.Size = new System.Drawing.Size(110, 20);
-            ForecHitPed.TabIndex = 16;
+            ForceHitPed.Name = "ForceHitPed";
+            ForceHitPed.Size = new System.Drawing.Size(110, 20);
+            ForceHitPed.TabIndex = 16;
             // 
             // labelForceHitPed
             // 
@@ -3325,14 +3325,14 @@ namespace grand_theft_auto_five_private_project
             ForceHitFlyingHeli.Size = new System.Drawing.Size(110, 20);
             ForceHitFlyingHeli.TabIndex = 20;
             // 
-            // labelForceHitFlyinHeli
+            // labelForceHitFlyingHeli
             // 
-            labelForceHitFlyinHeli.AutoSize = true;
-            labelForceHitFlyinHeli.Location = new System.Drawing.Point(2, 228);
-            labelForceHitFlyinHeli.Name = "labelForceHitFlyinHeli";
-            labelForceHitFlyinHeli.Size = new System.Drawing.Size(140, 13);
-            labelForceHitFlyinHeli.TabIndex = 19;
-            labelForceHitFlyinHeli.Text = "Force Hit Flying Heli";
+            labelForceHitFlyingHeli.AutoSize = true;
+            labelForceHitFlyingHeli.Location = new System.Drawing.Point(2, 228);
+            labelForceHitFlyingHeli.Name = "labelForceHitFlyingHeli";
+            labelForceHitFlyingHeli.Size = new System.Drawing.Size(140, 13);
+            labelForceHitFlyingHeli.TabIndex = 19;
+            labelForceHitFlyingHeli.Text = "Force Hit Flying Heli";
             // 
             // WeaponRange
             // 
@@ -3614,14 +3614,14 @@ namespace grand_theft_auto_five_private_project
             AmmoInfo.Size = new System.Drawing.Size(170, 21);
             AmmoInfo.TabIndex = 42;
             // 
-            // labelEplosionDefault
+            // labelExplosionDefault
             // 
-            labelEplosionDefault.AutoSize = true;
-            labelEplosionDefault.Location = new System.Drawing.Point(556, 124);
-            labelEplosionDefault.Name = "labelEplosionDefault";
-            labelEplosionDefault.Size = new System.Drawing.Size(114, 13);
-            labelEplosionDefault.TabIndex = 43;
-            labelEplosionDefault.Text = "Explosion Default";
+            labelExplosionDefault.AutoSize = true;
+            labelExplosionDefault.Location = new System.Drawing.Point(556, 124);
+            labelExplosionDefault.Name = "labelExplosionDefault";
+            labelExplosionDefault.Size = new System.Drawing.Size(114, 13);
+            labelExplosionDefault.TabIndex = 43;
+            labelExplosionDefault.Text = "Explosion Default";
             // 
             // ExplosionDefault
             // 
@@ -4112,15 +4112,15 @@ namespace grand_theft_auto_five_private_project
             panel4.Controls.Add(labelPRESSURE);
             panel4.Controls.Add(labelSlip);
             panel4.Controls.Add(label6);
-            panel4.Controls.Add(VEHFX_RBG_A);
-            panel4.Controls.Add(VEHFX__INFOColorPicker);
+            panel4.Controls.Add(VEHFX_RGB_A);
+            panel4.Controls.Add(VEHFX_INFOColorPicker);
             panel4.Controls.Add(VEHFX_INFO_STARTSet);
-            panel4.Controls.Add(VEHFX_RBG_G);
-            panel4.Controls.Add(VEHFX_RBG_B);
+            panel4.Controls.Add(VEHFX_RGB_G);
+            panel4.Controls.Add(VEHFX_RGB_B);
             panel4.Controls.Add(label8);
             panel4.Controls.Add(VEHFX_INFO_START);
             panel4.Controls.Add(label9);
-            panel4.Controls.Add(VEHFX_RBG_R);
+            panel4.Controls.Add(VEHFX_RGB_R);
             panel4.Controls.Add(label7);
             panel4.Controls.Add(label5);
             panel4.Location = new System.Drawing.Point(3, 118);
@@ -4171,10 +4171,10 @@ namespace grand_theft_auto_five_private_project
             ((System.ComponentModel.ISupportInitialize)(PRESSUREMIN)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(SLIPMAX)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(SLIPMIN)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_A)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_G)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_B)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(VEHFX_RBG_R)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RGB_A)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RGB_G)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RGB_B)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(VEHFX_RGB_R)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(INOUT_DECAL_SIZE)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(DECAL_LIFE_WHEEL)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(DECAL_LIFE_FOOT)).EndInit();
@@ -4301,7 +4301,7 @@ namespace grand_theft_auto_five_private_project
             panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(ClipSize)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(AccuracySpread)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(ForecHitPed)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(ForceHitPed)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(WeaponRange)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(ForceHitVehicle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(AnimReloadRate)).EndInit();
@@ -4382,7 +4382,7 @@ namespace grand_theft_auto_five_private_project
 
         private object[] WheelValues => new object[] { SLIPMIN, SLIPMAX, PRESSUREMIN, PRESSUREMAX, FRIC_THRESHMIN, FRIC_THRESHMAX,
             DISP_THRESHMIN, DISP_THRESHMAX, BURN_FRIC_EVOMIN, BURN_FRIC_EVOMAX, BURN_TEMP_EVOMIN, BURN_TEMP_EVOMAX,
-            DECALID1, DECALID2, DECALID3, VEHFX_RBG_R, VEHFX_RBG_G, VEHFX_RBG_B, VEHFX_RBG_A };
+            DECALID1, DECALID2, DECALID3, VEHFX_RGB_R, VEHFX_RGB_G, VEHFX_RGB_B, VEHFX_RGB_A };
 
         // A flag pair, such as strModelFlag12 and strModelFlag34, is one 32-bit flags word.
         private object[] HandlingValues => new object[] { fMass, fInitialDragCoeff, nMonetaryValue,
@@ -4417,7 +4417,7 @@ namespace grand_theft_auto_five_private_project
         private object[] TrainValues => new object[] { TrainSpeed, TrainBrakingDist };
 
         private object[] WeaponValues => new object[] { Damage, Force, Speed, ClipSize, AccuracySpread,
-            ForecHitPed, ForceHitVehicle, ForceHitFlyingHeli, WeaponRange, LockOnRange, Penetration, BulletInBatch,
+            ForceHitPed, ForceHitVehicle, ForceHitFlyingHeli, WeaponRange, LockOnRange, Penetration, BulletInBatch,
             BulletsPerAnimLoop, AnimReloadRate, TimeBetweenShots, VehicleReloadTime, DamageType, FireType, AmmoInfo,
             ExplosionDefault, ExplosionHitCar, ExplosionHitTruck, ExplosionHitBike, ExplosionHitBoat, ExplosionHitPlane };
 
@@ -4526,7 +4526,7 @@ namespace grand_theft_auto_five_private_project
                 if (Train.SelectedIndex >= 0)
                     WritingMemory(Train, TrainTable, TrainEntrySize, TrainValues);
             }
-            else if (sender == SetWeaponModificication)
+            else if (sender == SetWeaponModification)
                 WritingMemory(CurrentWeapon, WeaponTable, WeaponEntrySize, WeaponValues);
             else if (sender == SetAmmoType)
                 WritingMemory(AmmoType, AmmoTable, AmmoEntrySize, AmmoValues);
@@ -4541,7 +4541,7 @@ namespace grand_theft_auto_five_private_project
         private void VEHFX_INFO_START_SelectedIndexChanged(object sender, EventArgs e)
         {
             ReadingMemory(VEHFX_INFO_START, WheelTable, WheelEntrySize, WheelValues);
-            VEHFX_INFO_STARTSet.Enabled = VEHFX__INFOColorPicker.Enabled = true;
+            VEHFX_INFO_STARTSet.Enabled = VEHFX_INFOColorPicker.Enabled = true;
         }
 
         private void HandlingName_SelectedIndexChanged(object sender, EventArgs e)
@@ -4565,7 +4565,7 @@ namespace grand_theft_auto_five_private_project
         private void CurrentWeapon_SelectedIndexChanged(object sender, EventArgs e)
         {
             ReadingMemory(CurrentWeapon, WeaponTable, WeaponEntrySize, WeaponValues);
-            SetWeaponModificication.Enabled = true;
+            SetWeaponModification.Enabled = true;
         }
 
         private void AmmoType_SelectedIndexChanged(object sender, EventArgs e)
@@ -4581,7 +4581,7 @@ namespace grand_theft_auto_five_private_project
 
         private void VEHFX_ColorPicker_Click(object sender, EventArgs e)
         {
-            PickColor(VEHFX_RBG_R, VEHFX_RBG_G, VEHFX_RBG_B);
+            PickColor(VEHFX_RGB_R, VEHFX_RGB_G, VEHFX_RGB_B);
         }
 
         /// <summary>Shows COL_TINTRGB and, on OK, puts its colour into the R, G and B boxes.</summary>

@@ -93,7 +93,7 @@ namespace tests
             var controls = typeof(gtav_project).GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                 .Where(f => typeof(Control).IsAssignableFrom(f.FieldType)).Select(f => f.Name);
             Assert.All(controls, name => Assert.Single(form.Controls.Find(name, true)));
-            Assert.All(new[] { "VFXGroupSet", "COL_TINT_COLORPICKER", "VEHFX_INFO_STARTSet", "VEHFX__INFOColorPicker", "SetHandling", "SetVehicleWeaponName", "SetWeaponModificication", "SetAmmoType" },
+            Assert.All(new[] { "VFXGroupSet", "COL_TINT_COLORPICKER", "VEHFX_INFO_STARTSet", "VEHFX_INFOColorPicker", "SetHandling", "SetVehicleWeaponName", "SetWeaponModification", "SetAmmoType" },
                 name => Assert.False(Find<Button>(name).Enabled));
         }
 
@@ -109,8 +109,8 @@ namespace tests
         public void WheelEffectsSetComeBack()
         {
             AssertRoundTrip("VEHFX_INFO_START", 58, 56, "VEHFX_INFO_STARTSet",
-                ("SLIPMIN", 0.25m), ("BURN_TEMP_EVOMAX", 99.5m), ("DECALID3", 42), ("VEHFX_RBG_B", 0x7F));
-            Assert.True(Find<Button>("VEHFX__INFOColorPicker").Enabled);
+                ("SLIPMIN", 0.25m), ("BURN_TEMP_EVOMAX", 99.5m), ("DECALID3", 42), ("VEHFX_RGB_B", 0x7F));
+            Assert.True(Find<Button>("VEHFX_INFOColorPicker").Enabled);
         }
 
         [Fact]
@@ -127,8 +127,8 @@ namespace tests
             Press("COL_TINT_COLORPICKER");
             Assert.Equal(new decimal[] { 0x12, 0x34, 0x56 }, new[] { Box("COL_TINT_R").Value, Box("COL_TINT_G").Value, Box("COL_TINT_B").Value });
             AnswerDialog("OK");
-            Press("VEHFX__INFOColorPicker");
-            Assert.Equal(new decimal[] { 0x12, 0x34, 0x56 }, new[] { Box("VEHFX_RBG_R").Value, Box("VEHFX_RBG_G").Value, Box("VEHFX_RBG_B").Value });
+            Press("VEHFX_INFOColorPicker");
+            Assert.Equal(new decimal[] { 0x12, 0x34, 0x56 }, new[] { Box("VEHFX_RGB_R").Value, Box("VEHFX_RGB_G").Value, Box("VEHFX_RGB_B").Value });
         }
 
         [Fact]
@@ -199,7 +199,7 @@ namespace tests
         [Fact]
         public void WeaponSetComesBack()
         {
-            AssertRoundTrip("CurrentWeapon", 6, 7, "SetWeaponModificication", ("Damage", 26.5m), ("ClipSize", 12),
+            AssertRoundTrip("CurrentWeapon", 6, 7, "SetWeaponModification", ("Damage", 26.5m), ("ClipSize", 12),
                 ("TimeBetweenShots", 0.25m), ("DamageType", 3), ("ExplosionHitCar", 7), ("AmmoInfo", 1));
         }
 
