@@ -134,7 +134,7 @@ namespace grand_theft_auto_five_private_project
             labelfInitialDriveForce = new System.Windows.Forms.Label();
             CreepForce = new System.Windows.Forms.NumericUpDown();
             BrakeV2 = new System.Windows.Forms.NumericUpDown();
-            labelCreepMode = new System.Windows.Forms.Label();
+            labelCreepForce = new System.Windows.Forms.Label();
             fTractionCurveLateral = new System.Windows.Forms.NumericUpDown();
             fClutchRateDownShift = new System.Windows.Forms.NumericUpDown();
             fClutchRateUpShift = new System.Windows.Forms.NumericUpDown();
@@ -256,7 +256,7 @@ namespace grand_theft_auto_five_private_project
             SetVehicleWeaponName = new System.Windows.Forms.Button();
             labelBrakingDist = new System.Windows.Forms.Label();
             VehicleName = new System.Windows.Forms.ComboBox();
-            labelSpped = new System.Windows.Forms.Label();
+            labelTrainSpeed = new System.Windows.Forms.Label();
             TrainBrakingDist = new System.Windows.Forms.NumericUpDown();
             labelVehicleWeapon = new System.Windows.Forms.Label();
             TrainSpeed = new System.Windows.Forms.NumericUpDown();
@@ -1173,7 +1173,7 @@ namespace grand_theft_auto_five_private_project
         private System.Windows.Forms.Label labelfInitialDriveForce;
         private System.Windows.Forms.NumericUpDown CreepForce;
         private System.Windows.Forms.NumericUpDown BrakeV2;
-        private System.Windows.Forms.Label labelCreepMode;
+        private System.Windows.Forms.Label labelCreepForce;
         private System.Windows.Forms.NumericUpDown fTractionCurveLateral;
         private System.Windows.Forms.NumericUpDown fClutchRateDownShift;
         private System.Windows.Forms.NumericUpDown fClutchRateUpShift;
@@ -1295,7 +1295,7 @@ namespace grand_theft_auto_five_private_project
         private System.Windows.Forms.Button SetVehicleWeaponName;
         private System.Windows.Forms.Label labelBrakingDist;
         private System.Windows.Forms.ComboBox VehicleName;
-        private System.Windows.Forms.Label labelSpped;
+        private System.Windows.Forms.Label labelTrainSpeed;
         private System.Windows.Forms.NumericUpDown TrainBrakingDist;
         private System.Windows.Forms.Label labelVehicleWeapon;
         private System.Windows.Forms.NumericUpDown TrainSpeed;

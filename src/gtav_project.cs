@@ -414,7 +414,7 @@ namespace grand_theft_auto_five_private_project
             panel11.Controls.Add(labelfInitialDriveForce);
             panel11.Controls.Add(CreepForce);
             panel11.Controls.Add(BrakeV2);
-            panel11.Controls.Add(labelCreepMode);
+            panel11.Controls.Add(labelCreepForce);
             panel11.Controls.Add(fTractionCurveLateral);
             panel11.Controls.Add(fClutchRateDownShift);
             panel11.Controls.Add(fClutchRateUpShift);
@@ -1108,15 +1108,15 @@ namespace grand_theft_auto_five_private_project
             BrakeV2.Size = new System.Drawing.Size(120, 20);
             BrakeV2.TabIndex = 213;
             // 
-            // labelCreepMode
+            // labelCreepForce
             // 
-            labelCreepMode.AutoSize = true;
-            labelCreepMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            labelCreepMode.Location = new System.Drawing.Point(29, 292);
-            labelCreepMode.Name = "labelCreepMode";
-            labelCreepMode.Size = new System.Drawing.Size(113, 15);
-            labelCreepMode.TabIndex = 210;
-            labelCreepMode.Text = "*unlist* CreepForce";
+            labelCreepForce.AutoSize = true;
+            labelCreepForce.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labelCreepForce.Location = new System.Drawing.Point(29, 292);
+            labelCreepForce.Name = "labelCreepForce";
+            labelCreepForce.Size = new System.Drawing.Size(113, 15);
+            labelCreepForce.TabIndex = 210;
+            labelCreepForce.Text = "*unlist* CreepForce";
             // 
             // fTractionCurveLateral
             // 
@@ -2761,7 +2761,7 @@ namespace grand_theft_auto_five_private_project
             VehicleWeapon.Controls.Add(WeaponHashItem3);
             VehicleWeapon.Controls.Add(labelTrain);
             VehicleWeapon.Controls.Add(Train);
-            VehicleWeapon.Controls.Add(labelSpped);
+            VehicleWeapon.Controls.Add(labelTrainSpeed);
             VehicleWeapon.Controls.Add(TrainSpeed);
             VehicleWeapon.Controls.Add(labelBrakingDist);
             VehicleWeapon.Controls.Add(TrainBrakingDist);
@@ -2903,14 +2903,14 @@ namespace grand_theft_auto_five_private_project
             Train.TabIndex = 11;
             Train.SelectedIndexChanged += new System.EventHandler(Train_SelectedIndexChanged);
             // 
-            // labelSpped
+            // labelTrainSpeed
             // 
-            labelSpped.AutoSize = true;
-            labelSpped.Location = new System.Drawing.Point(292, 140);
-            labelSpped.Name = "labelSpped";
-            labelSpped.Size = new System.Drawing.Size(36, 13);
-            labelSpped.TabIndex = 12;
-            labelSpped.Text = "Speed";
+            labelTrainSpeed.AutoSize = true;
+            labelTrainSpeed.Location = new System.Drawing.Point(292, 140);
+            labelTrainSpeed.Name = "labelTrainSpeed";
+            labelTrainSpeed.Size = new System.Drawing.Size(36, 13);
+            labelTrainSpeed.TabIndex = 12;
+            labelTrainSpeed.Text = "Speed";
             // 
             // TrainSpeed
             // 
