@@ -1,6 +1,6 @@
 /*
- * Lays out handling-editor controls (labelled numeric fields, flag boxes and a Set button) and
- * wires the button's Click to WritingMemory.
+ * Lays out the editors' controls (labelled numeric fields, flag boxes, choosers and Set buttons),
+ * wires each Set button's Click to WritingMemory, and reads and writes the chosen entries in the game's memory.
  */
 using Memory;
 using System;
